@@ -651,8 +651,8 @@ namespace GL200MT
 
             // The handler is removed before it is added so that repeated runs never attach it
             // twice.
-            OnExecuteATCommand -= new UpdateATCommand(this.MainForm_OnExecuteATCommand4);
-            OnExecuteATCommand += new UpdateATCommand(this.MainForm_OnExecuteATCommand4);
+            CommandUpdater -= new UpdateATCommand(this.MainForm_OnExecuteATCommand4);
+            CommandUpdater += new UpdateATCommand(this.MainForm_OnExecuteATCommand4);
 
             string cmdId = "";
 
@@ -729,7 +729,7 @@ namespace GL200MT
             // Failed replies are neither counted nor removed. Any other status for a tracked ID is
             // counted, but only OK removes the ID from the dictionary, so the IDs left at the end
             // are the incomplete commands.
-            if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.Failed)
+            if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.ERROR)
             {
                 iExecutiveCommandCounter++;
 
@@ -754,7 +754,7 @@ namespace GL200MT
 
                 // The handler is detached only once the batch is complete, so replies to later
                 // commands do not reach it.
-                OnExecuteATCommand -= new UpdateATCommand(this.MainForm_OnExecuteATCommand4);
+                CommandUpdater -= new UpdateATCommand(this.MainForm_OnExecuteATCommand4);
 
                 // Show execution status.
                 if (dicCommands.Count == 0)
@@ -783,8 +783,8 @@ namespace GL200MT
 
             // The same sequence as GTIOB is used here for the geofence items, with its own
             // handler.
-            OnExecuteATCommand -= new UpdateATCommand(this.MainForm_OnExecuteATCommand3);
-            OnExecuteATCommand += new UpdateATCommand(this.MainForm_OnExecuteATCommand3);
+            CommandUpdater -= new UpdateATCommand(this.MainForm_OnExecuteATCommand3);
+            CommandUpdater += new UpdateATCommand(this.MainForm_OnExecuteATCommand3);
 
             string cmdId = "";
 
@@ -852,7 +852,7 @@ namespace GL200MT
         {
             // This follows the same counting rule as the GTIOB handler: failed replies are ignored
             // and only OK removes the ID.
-            if (dicCommands.ContainsKey(atc.ID.ToString())  && bSuccess != CommandStatus.Failed)
+            if (dicCommands.ContainsKey(atc.ID.ToString())  && bSuccess != CommandStatus.ERROR)
             {
                 iExecutiveCommandCounter++;
 
@@ -873,7 +873,7 @@ namespace GL200MT
                 bBATExecuting = false;
                 iTotalExecutiveCommandCounter = 0;
 
-                OnExecuteATCommand -= new UpdateATCommand(this.MainForm_OnExecuteATCommand3);
+                CommandUpdater -= new UpdateATCommand(this.MainForm_OnExecuteATCommand3);
 
                 // Show execution status.
                 if (dicCommands.Count == 0)

@@ -1,9 +1,6 @@
 #pragma warning disable 1591
 #pragma warning disable 1634, 1691
 
-using Ralink;
-using Torvanor;
-using Torvanor.Design;
 using System;
 using System.ComponentModel;
 using System.Drawing;

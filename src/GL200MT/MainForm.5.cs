@@ -32,8 +32,8 @@ namespace GL200MT
                 // Remove before Combine so the handler is attached exactly once, even if the
                 // button is clicked again after an earlier batch. A second copy would count every
                 // completion twice.
-                this.d = (UpdateATCommand) Delegate.Remove(this.d, new UpdateATCommand(this.MainForm_OnExecuteATCommand2));
-                this.d = (UpdateATCommand) Delegate.Combine(this.d, new UpdateATCommand(this.MainForm_OnExecuteATCommand2));
+                this.CommandUpdater = (UpdateATCommand) Delegate.Remove(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnExecuteATCommand2));
+                this.CommandUpdater = (UpdateATCommand) Delegate.Combine(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnExecuteATCommand2));
                 string item = "";
                 // When slow clock control is on, the batch is wrapped in AT+ESLP=0 ... AT+ESLP=1,
                 // so the close command goes first and the reopen command last.
@@ -160,7 +160,7 @@ namespace GL200MT
                 this.iExecutiveCommandCounter = 0;
                 this.bBATExecuting = false;
                 this.iTotalExecutiveCommandCounter = 0;
-                this.d = (UpdateATCommand) Delegate.Remove(this.d, new UpdateATCommand(this.MainForm_OnExecuteATCommand2));
+                this.CommandUpdater = (UpdateATCommand) Delegate.Remove(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnExecuteATCommand2));
                 if (this.dicCommands.Count == 0)
                 {
                     new GVMessageBox("Write all settings successfully.", Program.SOFTWARE_NAME, true).ShowDialog();
@@ -188,8 +188,8 @@ namespace GL200MT
             else
             {
                 this.dicCommands.Clear();
-                this.d = (UpdateATCommand) Delegate.Remove(this.d, new UpdateATCommand(this.MainForm_OnExecuteATCommand));
-                this.d = (UpdateATCommand) Delegate.Combine(this.d, new UpdateATCommand(this.MainForm_OnExecuteATCommand));
+                this.CommandUpdater = (UpdateATCommand) Delegate.Remove(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnExecuteATCommand));
+                this.CommandUpdater = (UpdateATCommand) Delegate.Combine(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnExecuteATCommand));
                 string item = "";
                 if (Program.bEnableSlowClockControl)
                 {
@@ -258,7 +258,7 @@ namespace GL200MT
                 this.iExecutiveCommandCounter = 0;
                 this.bBATExecuting = false;
                 this.iTotalExecutiveCommandCounter = 0;
-                this.d = (UpdateATCommand) Delegate.Remove(this.d, new UpdateATCommand(this.MainForm_OnExecuteATCommand));
+                this.CommandUpdater = (UpdateATCommand) Delegate.Remove(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnExecuteATCommand));
                 // After reading, the command text for the selected tab is shown again when that
                 // tab name is a key in dicCommandList.
                 if (this.dicCommandList.ContainsKey(this.TC_MainLayout.SelectedTab.Text))

@@ -12,90 +12,53 @@ namespace GL200MT
 {
     public partial class MainForm : Form
     {
-        private System.Windows.Forms.ToolStripButton TSB_SwitchConnection;
 
         #region CFG 
         #region GTQSS
-        private System.Windows.Forms.TabControl TC_MainLayout;
-        private System.Windows.Forms.TabPage TP_GTQSS;
-        private System.Windows.Forms.ComboBox CB_ReportMode_GB_GTQSS_BasicSetting;
         #endregion
 
         #region GTSRI
-        private System.Windows.Forms.TabPage TP_GTSRI;
-        private System.Windows.Forms.ComboBox CB_ReportMode_GB_GTSRI_BasicSetting;
         #endregion
 
         #region GTBSI
-        private bool  bBATExecuting = false;
-        private System.Windows.Forms.TabPage TP_GTBSI;
         #endregion
 
         #region GTCFG
-        private System.Windows.Forms.TabPage TP_GTCFG;
-        private System.Windows.Forms.CheckedListBox CLB_EventMask_GB_GTCFG_MaskSetting;
-        private System.Windows.Forms.CheckedListBox CLB_ReportItemsMask_GB_GTCFG_MaskSetting;
-        private System.Windows.Forms.ComboBox CB_GPSOnNeed_GB_GTCFG_WorkingStatus;
-        private System.Windows.Forms.ComboBox CB_LEDOn_GB_GTCFG_WorkingStatus;
-        private System.Windows.Forms.ComboBox CB_GSMReport_GB_GTCFG_WorkingStatus;
         #endregion
 
         #region GTPIN
-        private System.Windows.Forms.TabPage TP_GTPIN;
         #endregion
 
         #region GTDOG
-        private System.Windows.Forms.TabPage TP_GTDOG;
-        private System.Windows.Forms.ComboBox CB_InputID_GB_GTDOG_OtherSetting;
-        private System.Windows.Forms.ComboBox CB_Mode_GB_GTDOG_BasicSetting;
         #endregion
 
         #region GTTMA
-        private System.Windows.Forms.TabPage TP_GTTMA;
-        private System.Windows.Forms.ComboBox CB_Sign_GB_GTTMA_BasicSetting;
         #endregion
 
         #region GTFRI
-        private System.Windows.Forms.TabPage TP_GTFRI;
-        private System.Windows.Forms.ComboBox CB_Mode_GB_GTFRI_BasicSetting;
 
         #endregion
 
         #region GTRTO
 
-        private System.Windows.Forms.TabPage TP_GTRTO;
-        private System.Windows.Forms.ComboBox CB_SubCommand_GB_GTRTO_BasicSetting;
         #endregion
 
         #region GTGEO
-        private System.Windows.Forms.TabPage TP_GTGEO;
-        private System.Windows.Forms.NumericUpDown NUD_Longitude_GB_GTGEO_GeoFenceSetting;
-        private System.Windows.Forms.NumericUpDown NUD_Latitude_GB_GTGEO_GeoFenceSetting;
-        private System.Windows.Forms.NumericUpDown NUD_CheckInterval_GB_GTGEO_GeoFenceSetting;
-        private System.Windows.Forms.NumericUpDown NUD_Radius_GB_GTGEO_GeoFenceSetting;
-        private System.Windows.Forms.ComboBox CB_GEOID_GB_GTGEO_GeoFenceSetting;
-        private System.Windows.Forms.ComboBox CB_Mode_GB_GTGEO_GeoFenceSetting;
 
         #endregion
 
         #region GTSPD
 
-        private System.Windows.Forms.TabPage TP_GTSPD;
-        private System.Windows.Forms.ComboBox CB_Mode_GB_GTSPD_BasicSetting;
         #endregion
 
         #region GTDIS
-        private System.Windows.Forms.TabPage TP_GTDIS;
         #endregion
 
         #region GTDAT
-        private System.Windows.Forms.TabPage TP_GTDAT;
-        private System.Windows.Forms.ComboBox CB_CommandType_GB_GTDAT_MainSetting;
         #endregion
 
         #region GTOUT
 
-        private System.Windows.Forms.TabPage TP_GTOUT;
 
         #endregion
 
@@ -103,10 +66,6 @@ namespace GL200MT
         #region Control defination
         #region Base Function
         // Command Region
-        private System.Windows.Forms.Panel PL_CommandRegion;
-        private System.Windows.Forms.Button btnRead;
-        private System.Windows.Forms.Button btnExecuteCmd;
-        private System.Windows.Forms.ToolStripButton TSSB_ExecuteAll;
         #endregion
         #region GTQSS
         #endregion
@@ -120,8 +79,6 @@ namespace GL200MT
 
         #region GTCFG
         #region Basic Setting
-        private System.Windows.Forms.CheckBox CB_CheckAll_ReportItemsMask_GB_GTCFG_MaskSetting;
-        private System.Windows.Forms.CheckBox CB_CheckAll_EventMask_GB_GTCFG_MaskSetting;
         #endregion
         #endregion
 
@@ -134,9 +91,6 @@ namespace GL200MT
         #region GTTMA
         #endregion
         #region GTFRI
-        private System.Windows.Forms.CheckedListBox CLB_ReportMask_GB_GTFRI_OtherSettings;
-        private System.Windows.Forms.CheckBox CB_CheckAll_ReportMask_GB_GTFRI_OtherSettings;
-        private System.Windows.Forms.ComboBox CB_MovementSendNumber_GB_GTFRI_MovementSettings;
         #endregion
 
         #region GTRTO
@@ -165,38 +119,21 @@ namespace GL200MT
         #endregion
 
         #region GTNMD
-        private System.Windows.Forms.TabPage TP_GTNMD;
 
         #endregion
 
         #region GTFKS
-        private System.Windows.Forms.TabPage TP_GTFKS;
         #endregion
 
         #region GTWLT
-        private System.Windows.Forms.TabPage TP_GTWLT;
 
         #endregion
         #region GTGLM
-        private System.Windows.Forms.TabPage TP_GTGLM;
         #endregion
 
-        private System.Windows.Forms.CheckedListBox CLB_Mode_GB_GTNMD_MainSettings;
-        private System.Windows.Forms.CheckBox CB_CheckAll_GB_GTNMD_MainSettings;
-        private System.Windows.Forms.ComboBox CB_FunctionKeyMode_GB_GTFKS_MainSettings;
         
-        private System.Windows.Forms.ComboBox CB_CallFilter_GB_WLT_MainSettings;
-        private System.Windows.Forms.ComboBox CB_GoogleMode_GB_GLM_MainSettings;
         #endregion
-        private System.Windows.Forms.Timer TIMER_COMHangup;
-        private System.Windows.Forms.ComboBox CB_BufferEnableNew_GB_GTSRI_OtherSetting;
-        private System.Windows.Forms.ComboBox CB_BufferEnable_GB_GTQSS_OtherSetting;
 
-        private System.Windows.Forms.ComboBox CB_EnableThisInput_GB_GTDIS_InputSetting;
-        private System.Windows.Forms.TabPage TP_GTSFM;
-        private System.Windows.Forms.ComboBox CHB_StateMode_GB_GTGEO_GeoFenceSetting;
-        private System.Windows.Forms.ComboBox CB_UnitMode_GB_GTDOG_OtherSetting;
-        private System.Windows.Forms.ComboBox CB_PowerKeyMode_GB_GTFKS_MainSettings;
 
         #endregion
 

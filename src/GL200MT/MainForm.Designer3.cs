@@ -1,0 +1,9 @@
+namespace GL200MT
+{
+    partial class MainForm
+    {
+        private void InitializeComponentPart3()
+        {
+        }
+    }
+}
