@@ -95,6 +95,7 @@ namespace GL200MT
                 }
                 else
                 {
+                    atc.Step = CommandStep.StopSlowClock;
                     bRst = SendData(atc.Command[0]);
                     TIMER_SendMessage.Interval = Program.COMMAND_SENDINTERVAL_CLOCK;
                 }
@@ -269,7 +270,7 @@ namespace GL200MT
                         ATCommand atc = (ATCommand)(lvic[i].Tag);
                         // Each line is tab-separated in the same order as the header line.
                         sw.WriteLine(string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}", atc.ID, atc.Text,
-                            atc.Command[1], atc.Status, atc.Result, atc.SendTime));
+                            atc.Command[3], atc.Status, atc.Result, atc.SendTime));
                     }
                 }
                 else
@@ -284,7 +285,7 @@ namespace GL200MT
                     {
                         ATCommand atc = (ATCommand)(slvic[i].Tag);
                         sw.WriteLine(string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}", atc.ID, atc.Text,
-                            atc.Command[1], atc.Status, atc.Result, atc.SendTime));
+                            atc.Command[3], atc.Status, atc.Result, atc.SendTime));
                     }
                 }
 
