@@ -80,9 +80,13 @@ namespace GL200MT
             m_IsTryToClosePort = true;
             try
             {
-                MEW_WatchCreation = new ManagementEventWatcher("SELECT * FROM __InstanceCreationEvent WITHIN 2 WHERE TargetInstance ISA 'Win32_PnPEntity'");
+                // The queries come first: where WMI is missing they throw before any watcher exists,
+                // so no half-made watcher is left to a finalizer.
+                WqlEventQuery creation = new WqlEventQuery("SELECT * FROM __InstanceCreationEvent WITHIN 2 WHERE TargetInstance ISA 'Win32_PnPEntity'");
+                WqlEventQuery deletion = new WqlEventQuery("SELECT * FROM __InstanceDeletionEvent WITHIN 2 WHERE TargetInstance ISA 'Win32_PnPEntity'");
+                MEW_WatchCreation = new ManagementEventWatcher(creation);
                 MEW_WatchCreation.EventArrived += new EventArrivedEventHandler(MEW_EventArrived);
-                MEW_WatchDeletion = new ManagementEventWatcher("SELECT * FROM __InstanceDeletionEvent WITHIN 2 WHERE TargetInstance ISA 'Win32_PnPEntity'");
+                MEW_WatchDeletion = new ManagementEventWatcher(deletion);
                 MEW_WatchDeletion.EventArrived += new EventArrivedEventHandler(MEW_EventArrived);
                 MEW_WatchCreation.Start();
                 MEW_WatchDeletion.Start();

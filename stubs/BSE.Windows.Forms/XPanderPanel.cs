@@ -45,10 +45,9 @@ namespace BSE.Windows.Forms
             int free = ClientSize.Height - Padding.Vertical;
             foreach (Control c in Controls)
                 if (c is XPanderPanel) free -= XPanderPanel.CaptionHeight;
-            // Designer order adds the panels back to front, so lay them out in reverse.
-            for (int i = Controls.Count - 1; i >= 0; i--)
+            foreach (Control c in Controls)
             {
-                XPanderPanel p = Controls[i] as XPanderPanel;
+                XPanderPanel p = c as XPanderPanel;
                 if (p == null) continue;
                 int height = XPanderPanel.CaptionHeight + (p.Expand ? Math.Max(free, 0) : 0);
                 p.SetBounds(Padding.Left, top, width, height);
