@@ -85,5 +85,39 @@ namespace GL200MT.Tests
             if (item is ToolStripItem) ((ToolStripItem)item).PerformClick();
             else ((Button)item).PerformClick();
         }
+
+        /// <summary>
+        /// COM Settings with the device's port, then Connect; waits for IMEI and version.
+        /// </summary>
+        public static void Connect(MainForm form, Dialogs dialogs, Device device)
+        {
+            dialogs.Fill = f =>
+            {
+                ConnectionSetting settings = f as ConnectionSetting;
+                if (settings == null) return;
+                settings.CB_Port.Text = device.Port;
+                settings.DialogResult = DialogResult.OK;
+            };
+            Click(form, "TSB_Connection");
+            Pump(() => Get<ToolStripItem>(form, "TSB_SwitchConnection").Enabled, 2000);
+            Click(form, "TSB_SwitchConnection");
+            if (!Pump(() => Get<ToolStripStatusLabel>(form, "TSSB_CurrentStatus").Text.Contains("Version: 270100"), 15000))
+                throw new Exception("Not connected: " + string.Join(" | ", dialogs.Messages) + "\n" + device.Log);
+            Pump(() => Get<ToolStripItem>(form, "TSB_SwitchConnection").Enabled, 2000);
+        }
+
+        /// <summary>
+        /// Waits until the command queue is empty and the last command has ended.
+        /// </summary>
+        public static bool Idle(MainForm form, int ms = 30000)
+        {
+            return Pump(() => Get<System.Collections.ICollection>(form, "Queue_ATCs").Count == 0 && !Get<bool>(form, "bExecuting"), ms);
+        }
+
+        public static ListViewItem LastRow(MainForm form)
+        {
+            ListView log = Get<ListView>(form, "LV_ATLog");
+            return log.Items[log.Items.Count - 1];
+        }
     }
 }
