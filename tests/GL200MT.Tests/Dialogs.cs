@@ -8,12 +8,14 @@ namespace GL200MT.Tests
     /// <summary>
     /// Answers the program's modal dialogs as a user would, from a timer on the UI thread: each
     /// message box's text is kept and its default button pressed (Yes on a question unless
-    /// Answer says otherwise); Fill, when set, fills any other dialog before its OK is pressed.
+    /// Answer says otherwise); a file dialog gets FileName typed in its name box; Fill, when set,
+    /// fills any other dialog before its OK is pressed.
     /// </summary>
     sealed class Dialogs : IDisposable
     {
         public readonly List<string> Messages = new List<string>();
         public DialogResult Answer = DialogResult.Yes;
+        public string FileName;
         public Action<Form> Fill;
         readonly Timer timer = new Timer();
 
@@ -29,6 +31,12 @@ namespace GL200MT.Tests
                     {
                         Messages.Add(form.Controls["LB_Message"].Text);
                         form.DialogResult = form.Controls.ContainsKey("btnYes") ? Answer : DialogResult.OK;
+                    }
+                    else if (form.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm")
+                    {
+                        // Mono's own file dialog: the first combo box is the file name.
+                        form.Controls.OfType<ComboBox>().First().Text = FileName;
+                        form.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
                     }
                     else if (Fill != null)
                     {
