@@ -13,6 +13,7 @@ namespace GL200MT.Tests
     {
         static int count;
         public readonly string Port;
+        readonly string devicePort;
         public readonly StringBuilder Log = new StringBuilder();
         readonly Process process;
 
@@ -22,13 +23,14 @@ namespace GL200MT.Tests
             while (!Directory.Exists(Path.Combine(root, "stubs", "device"))) root = Path.GetDirectoryName(root.TrimEnd('/'));
             string name = string.Format("/tmp/gl200test-{0}-{1}", Process.GetCurrentProcess().Id, ++count);
             Port = name + "A";
+            devicePort = name + "B";
 
             ProcessStartInfo info = new ProcessStartInfo("bash", Path.Combine(root, "stubs", "device", "run.sh") + " " + arguments);
             info.UseShellExecute = false;
             info.RedirectStandardOutput = true;
             info.RedirectStandardError = true;
             info.EnvironmentVariables["GL200_PTY_APP"] = Port;
-            info.EnvironmentVariables["GL200_PTY_DEVICE"] = name + "B";
+            info.EnvironmentVariables["GL200_PTY_DEVICE"] = devicePort;
             process = Process.Start(info);
             process.ErrorDataReceived += (sender, e) => { lock (Log) Log.AppendLine(e.Data); };
             process.BeginErrorReadLine();
@@ -37,8 +39,17 @@ namespace GL200MT.Tests
             if (line == null) throw new Exception("The device stand-in did not start: " + Log);
         }
 
+        /// <summary>
+        /// Stops (STOP) or resumes (CONT) the stand-in's answers; the line stays.
+        /// </summary>
+        public void Signal(string signal)
+        {
+            Process.Start("pkill", string.Format("-{0} -f \"tracker.py {1}\"", signal, devicePort)).WaitForExit();
+        }
+
         public void Dispose()
         {
+            Signal("CONT");
             Process.Start("kill", process.Id.ToString()).WaitForExit();
             process.WaitForExit(5000);
         }
