@@ -34,8 +34,9 @@ namespace GL200MT.Tests
                     }
                     else if (form.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm")
                     {
-                        // Mono's own file dialog: the first combo box is the file name.
-                        form.Controls.OfType<ComboBox>().First().Text = FileName;
+                        // Mono's own file dialog: the file name is its one editable combo box (the
+                        // first combo box is the file type, a drop-down list).
+                        form.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = FileName;
                         form.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
                     }
                     else if (Fill != null)
