@@ -164,46 +164,38 @@ namespace GL200MT.Tests
         [Fact]
         public void SendThenReadGivesBackEveryPage()
         {
-            using (Device device = new Device())
+            Ui.OnDevice((form, dialogs, device) =>
             {
-                Ui.Run(form =>
+                foreach (var (page, fields) in Pages.Where(p => p.Page != "GTGEO"))
                 {
-                    using (Dialogs dialogs = new Dialogs())
+                    Show(form, page);
+                    string before = Command(form);
+                    foreach (var field in fields) Set(form, field.Name, field.Value);
+                    string sent = Command(form);
+                    Assert.NotEqual(before, sent);
+                    Assert.StartsWith("AT+" + page + "=gl200,", sent);
+
+                    Ui.Click(form, "btnExecuteCmd");
+                    Assert.True(Ui.Idle(form));
+                    Assert.Equal(page + " OK", page + " " + Ui.LastRow(form).SubItems[3].Text);
+
+                    // GTRTO, GTDAT and GTOUT have no Read: the stand-in got what the page shows.
+                    if (!Ui.Get<Button>(form, "btnRead").Enabled)
                     {
-                        Ui.Connect(form, dialogs, device);
-                        Assert.True(Ui.Idle(form));
-                        foreach (var (page, fields) in Pages.Where(p => p.Page != "GTGEO"))
-                        {
-                            Show(form, page);
-                            string before = Command(form);
-                            foreach (var field in fields) Set(form, field.Name, field.Value);
-                            string sent = Command(form);
-                            Assert.NotEqual(before, sent);
-                            Assert.StartsWith("AT+" + page + "=gl200,", sent);
-
-                            Ui.Click(form, "btnExecuteCmd");
-                            Assert.True(Ui.Idle(form));
-                            Assert.Equal(page + " OK", page + " " + Ui.LastRow(form).SubItems[3].Text);
-
-                            // GTRTO, GTDAT and GTOUT have no Read: the stand-in got what the page shows.
-                            if (!Ui.Get<Button>(form, "btnRead").Enabled)
-                            {
-                                Assert.True(Received(device, sent), sent + "\n" + device.Log);
-                                continue;
-                            }
-
-                            var read = fields.Where(f => !NotRead.Contains(f.Name)).ToArray();
-                            foreach (var field in read) Set(form, field.Name, Other(form, field.Name));
-                            Assert.NotEqual(sent, Command(form));
-                            Ui.Click(form, "btnRead");
-                            Assert.True(Ui.Idle(form));
-                            Assert.Equal(page + " OK", page + " " + Ui.LastRow(form).SubItems[3].Text);
-                            AssertFields(form, read);
-                            Assert.Equal(sent, Command(form));
-                        }
+                        Assert.True(Received(device, sent), sent + "\n" + device.Log);
+                        continue;
                     }
-                });
-            }
+
+                    var read = fields.Where(f => !NotRead.Contains(f.Name)).ToArray();
+                    foreach (var field in read) Set(form, field.Name, Other(form, field.Name));
+                    Assert.NotEqual(sent, Command(form));
+                    Ui.Click(form, "btnRead");
+                    Assert.True(Ui.Idle(form));
+                    Assert.Equal(page + " OK", page + " " + Ui.LastRow(form).SubItems[3].Text);
+                    AssertFields(form, read);
+                    Assert.Equal(sent, Command(form));
+                }
+            });
         }
 
         [Fact]
@@ -218,77 +210,61 @@ namespace GL200MT.Tests
                     ("NUD_Latitude_GB_GTGEO_GeoFenceSetting", 40.758896m), ("NUD_Radius_GB_GTGEO_GeoFenceSetting", 1000),
                     ("NUD_CheckInterval_GB_GTGEO_GeoFenceSetting", 120), ("CHB_StateMode_GB_GTGEO_GeoFenceSetting", 1) }),
             };
-            using (Device device = new Device())
+            Ui.OnDevice((form, dialogs, device) =>
             {
-                Ui.Run(form =>
+                Show(form, "GTGEO");
+                foreach (var fence in fences)
                 {
-                    using (Dialogs dialogs = new Dialogs())
-                    {
-                        Ui.Connect(form, dialogs, device);
-                        Assert.True(Ui.Idle(form));
-                        Show(form, "GTGEO");
-                        foreach (var fence in fences)
-                        {
-                            Set(form, "CB_GEOID_GB_GTGEO_GeoFenceSetting", fence.Id);
-                            foreach (var field in fence.Fields) Set(form, field.Name, field.Value);
-                            Assert.StartsWith("AT+GTGEO=gl200," + fence.Id + "," + fence.Fields[0].Value + ",", Command(form));
-                        }
-                        Ui.Click(form, "btnExecuteCmd");
-                        WaitFor(dialogs, "Write all GEO settings successfully.");
+                    Set(form, "CB_GEOID_GB_GTGEO_GeoFenceSetting", fence.Id);
+                    foreach (var field in fence.Fields) Set(form, field.Name, field.Value);
+                    Assert.StartsWith("AT+GTGEO=gl200," + fence.Id + "," + fence.Fields[0].Value + ",", Command(form));
+                }
+                Ui.Click(form, "btnExecuteCmd");
+                WaitFor(dialogs, "Write all GEO settings successfully.");
 
-                        foreach (var fence in fences)
-                        {
-                            Set(form, "CB_GEOID_GB_GTGEO_GeoFenceSetting", fence.Id);
-                            foreach (var field in fence.Fields) Set(form, field.Name, Other(form, field.Name));
-                        }
-                        Ui.Click(form, "btnRead");
-                        Assert.True(Ui.Idle(form));
-                        Assert.Equal("OK", Ui.LastRow(form).SubItems[3].Text);
-                        foreach (var fence in fences)
-                        {
-                            Set(form, "CB_GEOID_GB_GTGEO_GeoFenceSetting", fence.Id);
-                            AssertFields(form, fence.Fields);
-                        }
-                    }
-                });
-            }
+                foreach (var fence in fences)
+                {
+                    Set(form, "CB_GEOID_GB_GTGEO_GeoFenceSetting", fence.Id);
+                    foreach (var field in fence.Fields) Set(form, field.Name, Other(form, field.Name));
+                }
+                Ui.Click(form, "btnRead");
+                Assert.True(Ui.Idle(form));
+                Assert.Equal("OK", Ui.LastRow(form).SubItems[3].Text);
+                foreach (var fence in fences)
+                {
+                    Set(form, "CB_GEOID_GB_GTGEO_GeoFenceSetting", fence.Id);
+                    AssertFields(form, fence.Fields);
+                }
+            });
         }
 
         [Fact]
         public void SendAllWritesEveryPage()
         {
-            using (Device device = new Device())
+            Ui.OnDevice((form, dialogs, device) =>
             {
-                Ui.Run(form =>
+                Ui.Click(form, "TSB_RealAllConfiguration");
+                WaitFor(dialogs, "Read all settings successfully.");
+
+                var commands = Ui.Get<Dictionary<string, string>>(form, "dicCommandList");
+                var readBack = new Dictionary<string, string>(commands);
+                string[] changed = { "GTBSI", "GTGEO", "GTSPD", "GTNMD", "GTSFM" };
+                foreach (var (page, fields) in Pages.Where(p => changed.Contains(p.Page)))
                 {
-                    using (Dialogs dialogs = new Dialogs())
-                    {
-                        Ui.Connect(form, dialogs, device);
-                        Assert.True(Ui.Idle(form));
-                        Ui.Click(form, "TSB_RealAllConfiguration");
-                        WaitFor(dialogs, "Read all settings successfully.");
+                    Show(form, page);
+                    Set(form, fields[0].Name, fields[0].Value);
+                    Assert.NotEqual(readBack[page], commands[page]);
+                }
 
-                        var commands = Ui.Get<Dictionary<string, string>>(form, "dicCommandList");
-                        var readBack = new Dictionary<string, string>(commands);
-                        string[] changed = { "GTBSI", "GTGEO", "GTSPD", "GTNMD", "GTSFM" };
-                        foreach (var (page, fields) in Pages.Where(p => changed.Contains(p.Page)))
-                        {
-                            Show(form, page);
-                            Set(form, fields[0].Name, fields[0].Value);
-                            Assert.NotEqual(readBack[page], commands[page]);
-                        }
-
-                        Ui.Click(form, "TSSB_ExecuteAll");
-                        WaitFor(dialogs, "Write all settings successfully.");
-                        Assert.Equal(Pages.Select(p => p.Page).OrderBy(p => p), commands.Keys.OrderBy(p => p));
-                        foreach (var pair in commands.Where(p => p.Key != "GTRTO"))
-                        {
-                            Assert.True(Received(device, pair.Value), pair.Value + "\n" + device.Log);
-                        }
-                        lock (device.Log) Assert.DoesNotContain("<- AT+GTRTO=", device.Log.ToString());
-                    }
-                });
-            }
+                Ui.Click(form, "TSSB_ExecuteAll");
+                WaitFor(dialogs, "Write all settings successfully.");
+                Assert.Equal(Pages.Select(p => p.Page).OrderBy(p => p), commands.Keys.OrderBy(p => p));
+                foreach (var pair in commands.Where(p => p.Key != "GTRTO"))
+                {
+                    Assert.True(Received(device, pair.Value), pair.Value + "\n" + device.Log);
+                }
+                lock (device.Log) Assert.DoesNotContain("<- AT+GTRTO=", device.Log.ToString());
+            });
         }
 
         [Fact]

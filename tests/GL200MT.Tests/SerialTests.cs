@@ -10,22 +10,6 @@ namespace GL200MT.Tests
 {
     public class SerialTests
     {
-        static void OnDevice(Action<MainForm, Dialogs, Device> body, string arguments = "")
-        {
-            using (Device device = new Device(arguments))
-            {
-                Ui.Run(form =>
-                {
-                    using (Dialogs dialogs = new Dialogs())
-                    {
-                        Ui.Connect(form, dialogs, device);
-                        Assert.True(Ui.Idle(form));
-                        body(form, dialogs, device);
-                    }
-                });
-            }
-        }
-
         static void SelectPage(MainForm form, string page)
         {
             Ui.Get<TabControl>(form, "TC_MainLayout").SelectedTab = Ui.Get<TabPage>(form, "TP_" + page);
@@ -63,7 +47,7 @@ namespace GL200MT.Tests
         [Fact]
         public void ConnectReadsIdentityAndCommandsDisconnectCloses()
         {
-            OnDevice((form, dialogs, device) =>
+            Ui.OnDevice((form, dialogs, device) =>
             {
                 Assert.Contains("IMEI: 353656020201234", Ui.Get<ToolStripStatusLabel>(form, "TSSB_CurrentStatus").Text);
                 Assert.Equal("A02", Program.Device_AVer);
@@ -104,7 +88,7 @@ namespace GL200MT.Tests
         [Fact]
         public void ReadFillsThePageFromTheAnswer()
         {
-            OnDevice((form, dialogs, device) =>
+            Ui.OnDevice((form, dialogs, device) =>
             {
                 SelectPage(form, "GTSPD");
                 NumericUpDown maxSpeed = Ui.Get<NumericUpDown>(form, "NUD_MaxSpeed_GB_GTSPD_BasicSetting");
@@ -120,7 +104,7 @@ namespace GL200MT.Tests
         [Fact]
         public void ReadAllEndsWithItsSuccessMessage()
         {
-            OnDevice((form, dialogs, device) =>
+            Ui.OnDevice((form, dialogs, device) =>
             {
                 Ui.Click(form, "TSB_RealAllConfiguration");
                 Assert.True(Ui.Pump(() => dialogs.Messages.Count > 0, 60000));
@@ -132,7 +116,7 @@ namespace GL200MT.Tests
         [Fact]
         public void FinalLinesEndCommandsWithTheirStatus()
         {
-            OnDevice((form, dialogs, device) =>
+            Ui.OnDevice((form, dialogs, device) =>
             {
                 RawComView view = Ui.Get<RawComView>(form, "rcvForm");
                 view.TB_Input.Text = "AT+NOSUCH";
@@ -174,7 +158,7 @@ namespace GL200MT.Tests
         [Fact]
         public void ComplexCommandRunsItsStepsInOrder()
         {
-            OnDevice((form, dialogs, device) =>
+            Ui.OnDevice((form, dialogs, device) =>
             {
                 Program.bEnableSlowClockControl = true;
                 try
@@ -197,7 +181,7 @@ namespace GL200MT.Tests
         [Fact]
         public void LogMenuReExecutesDeletesExportsAndClearsTheQueue()
         {
-            OnDevice((form, dialogs, device) =>
+            Ui.OnDevice((form, dialogs, device) =>
             {
                 ListView log = Ui.Get<ListView>(form, "LV_ATLog");
                 SelectPage(form, "GTSPD");
@@ -241,7 +225,7 @@ namespace GL200MT.Tests
         [Fact]
         public void ComViewShowsRawLinesAndSendsATypedLineThatFillsNoPage()
         {
-            OnDevice((form, dialogs, device) =>
+            Ui.OnDevice((form, dialogs, device) =>
             {
                 Ui.Click(form, "TSB_ShowRawView");
                 RawComView view = Ui.Get<RawComView>(form, "rcvForm");

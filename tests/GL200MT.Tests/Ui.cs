@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Xunit;
 
 namespace GL200MT.Tests
 {
@@ -118,6 +119,25 @@ namespace GL200MT.Tests
         {
             ListView log = Get<ListView>(form, "LV_ATLog");
             return log.Items[log.Items.Count - 1];
+        }
+
+        /// <summary>
+        /// Runs body with the window connected to a device stand-in of its own.
+        /// </summary>
+        public static void OnDevice(Action<MainForm, Dialogs, Device> body, string arguments = "")
+        {
+            using (Device device = new Device(arguments))
+            {
+                Run(form =>
+                {
+                    using (Dialogs dialogs = new Dialogs())
+                    {
+                        Connect(form, dialogs, device);
+                        Assert.True(Idle(form));
+                        body(form, dialogs, device);
+                    }
+                });
+            }
         }
     }
 }

@@ -107,27 +107,20 @@ namespace GL200MT.Tests
         [Fact]
         public void ClosingWithThePortOpenEndsCleanlyAndTrayRestoresTheWindow()
         {
-            using (Device device = new Device())
+            Ui.OnDevice((form, dialogs, device) =>
             {
-                Ui.Run(form =>
-                {
-                    using (Dialogs dialogs = new Dialogs())
-                    {
-                        Ui.Connect(form, dialogs, device);
-                        form.WindowState = FormWindowState.Minimized;
-                        Ui.Call(form, "NI_Main_MouseDoubleClick", null, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
-                        Assert.Equal(FormWindowState.Normal, form.WindowState);
+                form.WindowState = FormWindowState.Minimized;
+                Ui.Call(form, "NI_Main_MouseDoubleClick", null, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+                Assert.Equal(FormWindowState.Normal, form.WindowState);
 
-                        RawComView view = Ui.Get<RawComView>(form, "rcvForm");
-                        System.IO.Ports.SerialPort port = Ui.Get<System.IO.Ports.SerialPort>(form, "spCOM");
-                        form.Close();
-                        Assert.True(form.IsDisposed);
-                        Assert.False(port.IsOpen);
-                        Assert.True(view.IsDisposed);
-                        Assert.False(Ui.Get<NotifyIcon>(form, "NI_Main").Visible);
-                    }
-                });
-            }
+                RawComView view = Ui.Get<RawComView>(form, "rcvForm");
+                System.IO.Ports.SerialPort port = Ui.Get<System.IO.Ports.SerialPort>(form, "spCOM");
+                form.Close();
+                Assert.True(form.IsDisposed);
+                Assert.False(port.IsOpen);
+                Assert.True(view.IsDisposed);
+                Assert.False(Ui.Get<NotifyIcon>(form, "NI_Main").Visible);
+            });
         }
 
         [Fact]
