@@ -135,5 +135,38 @@ namespace GL200MT.Tests
                 Assert.True(button.Available);
             });
         }
+
+        [Fact]
+        public void AboutShowsNameAndVersion()
+        {
+            Ui.Run(form =>
+            {
+                using (Dialogs dialogs = new Dialogs())
+                {
+                    string shown = null;
+                    dialogs.Fill = f =>
+                    {
+                        shown = f.Controls["LB_Version"].Text;
+                        f.DialogResult = DialogResult.OK;
+                    };
+                    Ui.Click(form, "TTSMI_About");
+                    Assert.Equal("GL200 Manage Tool\r\nVersion 1.0", shown);
+                }
+            });
+        }
+
+        [Fact]
+        public void DeviceLeavingClosesThePortAndTellsTheUser()
+        {
+            Ui.OnDevice((form, dialogs, device) =>
+            {
+                // A pty path is never among SerialPort.GetPortNames(): to the watch it has left.
+                Ui.Call(form, "CheckComDevices");
+                Assert.Null(Ui.Get<object>(form, "spCOM"));
+                Assert.False(Ui.Get<bool>(form, "m_IsTryToClosePort"));
+                Assert.Equal("The COM device was removed, so the port is closed.", Ui.Get<NotifyIcon>(form, "NI_Main").BalloonTipText);
+                Assert.Equal("Connect to COM", Ui.Get<ToolStripItem>(form, "TSB_SwitchConnection").Text);
+            });
+        }
     }
 }
