@@ -133,8 +133,7 @@ namespace GL200MT
                 TSB_WarningCount.Visible = true;
             }
 
-            // Only an ended command is reported: the GEO and IOB batch handlers count every
-            // status that is not ERROR.
+            // Only an ended command is reported to the batch handlers.
             if (CommandUpdater != null) CommandUpdater(atLastCommand, status);
         }
 

@@ -649,6 +649,7 @@ namespace GL200MT
                 return;
             }
 
+            dicCommands.Clear();
             // The handler is removed before it is added so that repeated runs never attach it
             // twice.
             CommandUpdater -= new UpdateATCommand(this.MainForm_OnExecuteATCommand4);
@@ -708,7 +709,7 @@ namespace GL200MT
             }
 
             // The buttons are locked only when at least one command was queued. When none were,
-            // the handler stays attached and the buttons stay enabled.
+            // the handler is detached and the buttons stay enabled.
             if (dicCommands.Count > 0)
             {
                 TSSB_RealAll.Enabled = false;
@@ -718,18 +719,20 @@ namespace GL200MT
 
                 bBATExecuting = true;
 
-                // The total is taken from the dictionary, which may still hold entries from an
-                // earlier batch that did not finish cleanly.
+                // The total is taken from the dictionary, cleared when this batch started.
                 iTotalExecutiveCommandCounter = dicCommands.Count;
+            }
+            else
+            {
+                CommandUpdater -= new UpdateATCommand(this.MainForm_OnExecuteATCommand4);
             }
         }
 
         private void MainForm_OnExecuteATCommand4(ATCommand atc, CommandStatus bSuccess)
         {
-            // Failed replies are neither counted nor removed. Any other status for a tracked ID is
-            // counted, but only OK removes the ID from the dictionary, so the IDs left at the end
-            // are the incomplete commands.
-            if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.ERROR)
+            // Every ended status for a tracked ID is counted, but only OK removes the ID from the
+            // dictionary, so the IDs left at the end are the incomplete commands.
+            if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.Executing)
             {
                 iExecutiveCommandCounter++;
 
@@ -739,8 +742,7 @@ namespace GL200MT
                 }
             }
 
-            // Completion is reached only when the counted replies equal the total. If a reply
-            // fails, the count never reaches the total and the buttons stay disabled.
+            // Completion is reached when the counted replies equal the total.
             if (iExecutiveCommandCounter == iTotalExecutiveCommandCounter)
             {
                 TSSB_ExecuteAll.Enabled = true;
@@ -783,6 +785,7 @@ namespace GL200MT
 
             // The same sequence as GTIOB is used here for the geofence items, with its own
             // handler.
+            dicCommands.Clear();
             CommandUpdater -= new UpdateATCommand(this.MainForm_OnExecuteATCommand3);
             CommandUpdater += new UpdateATCommand(this.MainForm_OnExecuteATCommand3);
 
@@ -846,13 +849,17 @@ namespace GL200MT
 
                 iTotalExecutiveCommandCounter = dicCommands.Count;
             }
+            else
+            {
+                CommandUpdater -= new UpdateATCommand(this.MainForm_OnExecuteATCommand3);
+            }
         }
 
         private void MainForm_OnExecuteATCommand3(ATCommand atc, CommandStatus bSuccess)
         {
-            // This follows the same counting rule as the GTIOB handler: failed replies are ignored
-            // and only OK removes the ID.
-            if (dicCommands.ContainsKey(atc.ID.ToString())  && bSuccess != CommandStatus.ERROR)
+            // This follows the same counting rule as the GTIOB handler: every ended status is
+            // counted and only OK removes the ID.
+            if (dicCommands.ContainsKey(atc.ID.ToString())  && bSuccess != CommandStatus.Executing)
             {
                 iExecutiveCommandCounter++;
 

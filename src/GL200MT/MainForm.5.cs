@@ -112,8 +112,8 @@ namespace GL200MT
                         this.dicCommands.Add(item, "Open SlowClock");
                     }
                 }
-                // If nothing was queued, the buttons stay enabled and no batch state is set, so
-                // the handler stays attached but never finishes a batch.
+                // If nothing was queued, the buttons stay enabled, no batch state is set and the
+                // handler is detached.
                 if (this.dicCommands.Count > 0)
                 {
                     this.TSSB_RealAll.Enabled = false;
@@ -130,6 +130,10 @@ namespace GL200MT
                     // The total is taken only after all commands are queued. Any callback that
                     // arrives before this point finds a total of zero.
                     this.iTotalExecutiveCommandCounter = this.dicCommands.Count;
+                }
+                else
+                {
+                    this.CommandUpdater = (UpdateATCommand) Delegate.Remove(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnExecuteATCommand2));
                 }
             }
         }
@@ -236,6 +240,10 @@ namespace GL200MT
                     }
                     this.bBATExecuting = true;
                     this.iTotalExecutiveCommandCounter = this.dicCommands.Count;
+                }
+                else
+                {
+                    this.CommandUpdater = (UpdateATCommand) Delegate.Remove(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnExecuteATCommand));
                 }
             }
         }

@@ -20,8 +20,9 @@ namespace GL200MT.Tests
         /// </summary>
         static readonly (string Page, (string Name, object Value)[] Fields)[] Pages =
         {
+            // The APN password holds a quote, an ampersand and a less-than sign, which the save file escapes.
             ("GTBSI", new (string, object)[] { ("TB_APN_GB_GTBSI_GPRSSetting", "apn.test"), ("TB_APNUserName_GB_GTBSI_GPRSSetting", "user1"),
-                ("TB_APNPassword_GB_GTBSI_GPRSSetting", "pass1") }),
+                ("TB_APNPassword_GB_GTBSI_GPRSSetting", "pa\"ss&<1") }),
             ("GTSRI", new (string, object)[] { ("CB_ReportMode_GB_GTSRI_BasicSetting", 3), ("CB_BufferEnableNew_GB_GTSRI_OtherSetting", 2),
                 ("TB_MainServerIP_GB_GTSRI_BackendServerSetting", "10.0.0.1"), ("NUD_MainServerPort_GB_GTSRI_BackendServerSetting", 5000),
                 ("IPC_BackupServerIP_GB_GTSRI_BackendServerSetting", "10.0.0.2"), ("NUD_BackupServerPort_GB_GTSRI_BackendServerSetting", 5001),
@@ -234,6 +235,27 @@ namespace GL200MT.Tests
                 {
                     Set(form, "CB_GEOID_GB_GTGEO_GeoFenceSetting", fence.Id);
                     AssertFields(form, fence.Fields);
+                }
+
+                // A loaded file fills all eight fence slots and the stand-in answers GEO IDs 5 to 7
+                // with ERROR: each Send still ends, with those three incomplete.
+                string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".gl200");
+                try
+                {
+                    dialogs.FileName = file;
+                    Ui.Click(form, "TSB_SaveAllConfiguration");
+                    Ui.Click(form, "TSB_RealAllConfigurationFromFile");
+                    for (int send = 0; send < 2; send++)
+                    {
+                        dialogs.Messages.Clear();
+                        Ui.Click(form, "btnExecuteCmd");
+                        WaitFor(dialogs, "Write all GEO settings failed, there are 3 incomplete commands.\r\nFor details, please check Operation Log.");
+                        Assert.True(Ui.Get<Button>(form, "btnExecuteCmd").Enabled);
+                    }
+                }
+                finally
+                {
+                    File.Delete(file);
                 }
             });
         }
