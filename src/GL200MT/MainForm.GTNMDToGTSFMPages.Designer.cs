@@ -13,7 +13,7 @@ namespace GL200MT
         /// <summary>
         /// Decimal arrays ending 65536 use scale 1, so 9999 becomes 999.9.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeGTNMDToGTSFMPages()
         {
             this.panel42.Controls.Add(this.label270);
             this.panel42.Dock = System.Windows.Forms.DockStyle.Top;

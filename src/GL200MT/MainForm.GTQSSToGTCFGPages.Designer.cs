@@ -2,7 +2,7 @@ namespace GL200MT
 {
     partial class MainForm
     {
-        private void InitializeComponentPart3()
+        private void InitializeGTQSSToGTCFGPages()
         {
             this.IPC_BackupServerIP_GB_GTQSS_BackendServerSetting.BackColor = System.Drawing.SystemColors.Window;
             this.IPC_BackupServerIP_GB_GTQSS_BackendServerSetting.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;

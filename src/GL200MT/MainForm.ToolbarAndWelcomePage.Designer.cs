@@ -1,6 +1,6 @@
 namespace GL200MT {
     partial class MainForm : System.Windows.Forms.Form {
-        private void InitializeComponentPart2() {
+        private void InitializeToolbarAndWelcomePage() {
             System.ComponentModel.ComponentResourceManager resources = 
                 new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             

@@ -5,7 +5,7 @@ namespace GL200MT
         /// <summary>
         /// Lays out the GTFRI to GTOUT pages; decimal flag -2147483648 makes bounds negative.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void InitializeGTRTOToGTOUTPages()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             // 

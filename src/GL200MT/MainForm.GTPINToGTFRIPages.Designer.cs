@@ -3,7 +3,7 @@ namespace GL200MT
 {
     partial class MainForm
     {
-        private void InitializeComponentPart4()
+        private void InitializeGTPINToGTFRIPages()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.panel8.Controls.Add(this.label236);

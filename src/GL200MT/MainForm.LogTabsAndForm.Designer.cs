@@ -17,7 +17,7 @@ namespace GL200MT
 	public partial class MainForm : System.Windows.Forms.Form, System.IDisposable
 	{
 
-        private void InitializeComponentPart7()
+        private void InitializeLogTabsAndForm()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
 
