@@ -34,9 +34,9 @@ namespace GL200MT
     }
 
     /// <summary>
-    /// bSuccess is a CommandStatus, not a bool; any of the five values can arrive.
+    /// Any of the five CommandStatus values can arrive as status.
     /// </summary>
-    public delegate void UpdateATCommand(ATCommand atc, CommandStatus bSuccess);
+    public delegate void UpdateATCommand(ATCommand atc, CommandStatus status);
 }
 
 namespace GL200MT

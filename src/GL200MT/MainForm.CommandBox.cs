@@ -255,7 +255,7 @@ namespace GL200MT
                             Latitude = NUD_Latitude_GB_GTGEO_GeoFenceSetting.Value,
                             Radius = (int)NUD_Radius_GB_GTGEO_GeoFenceSetting.Value,
                             CheckInterval = (int)NUD_CheckInterval_GB_GTGEO_GeoFenceSetting.Value,
-                            StateMode = CHB_StateMode_GB_GTGEO_GeoFenceSetting.SelectedIndex,
+                            StateMode = CB_StateMode_GB_GTGEO_GeoFenceSetting.SelectedIndex,
                         };
 
                         // An edit on the page reaches the fence list, which Send writes.

@@ -8,13 +8,13 @@ namespace GL200MT
             this.MS_Main = new System.Windows.Forms.MenuStrip();
             this.startToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMI_ConnectionSetting = new System.Windows.Forms.ToolStripMenuItem();
-            this.tToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.TSMI_FastSettingGuide = new System.Windows.Forms.ToolStripMenuItem();
-            this.TTSMI_ATLog = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSMI_ATLog = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.TSMI_Options = new System.Windows.Forms.ToolStripMenuItem();
             this.helpToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.TTSMI_About = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSMI_About = new System.Windows.Forms.ToolStripMenuItem();
             this.SS_Main = new System.Windows.Forms.StatusStrip();
             this.toolStripStatusLabel2 = new System.Windows.Forms.ToolStripStatusLabel();
             this.TSSL_SystemStatus = new System.Windows.Forms.ToolStripStatusLabel();
@@ -61,9 +61,9 @@ namespace GL200MT
             this.TSB_ATCommandLog = new System.Windows.Forms.ToolStripButton();
             this.TSB_QuickSettingWizard = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
-            this.TSSB_RealAll = new System.Windows.Forms.ToolStripDropDownButton();
-            this.TSB_RealAllConfiguration = new System.Windows.Forms.ToolStripMenuItem();
-            this.TSB_RealAllConfigurationFromFile = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSSB_ReadAll = new System.Windows.Forms.ToolStripDropDownButton();
+            this.TSB_ReadAllConfiguration = new System.Windows.Forms.ToolStripMenuItem();
+            this.TSB_ReadAllConfigurationFromFile = new System.Windows.Forms.ToolStripMenuItem();
             this.TSSB_ExecuteAll = new System.Windows.Forms.ToolStripButton();
             this.TSB_SaveAllConfiguration = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
@@ -125,7 +125,7 @@ namespace GL200MT
             this.label9 = new System.Windows.Forms.Label();
             this.CB_SACKEnable_GB_GTQSS_OtherSetting = new System.Windows.Forms.CheckBox();
             this.NUD_HeartbeatInterval_GB_GTQSS_OtherSetting = new System.Windows.Forms.NumericUpDown();
-            this.CB_Bu1fferEnable_GB_GTQSS_OtherSetting = new System.Windows.Forms.CheckBox();
+            this.CB_HiddenBufferEnable_GB_GTQSS_OtherSetting = new System.Windows.Forms.CheckBox();
             this.GB_GTQSS_BackendServerSetting = new CollapsableGroup();
             this.IPC_BackupServerIP_GB_GTQSS_BackendServerSetting = new IPAddressControlLib.IPAddressControl();
             this.NUD_MainServerPort_GB_GTQSS_BackendServerSetting = new System.Windows.Forms.NumericUpDown();
@@ -361,10 +361,10 @@ namespace GL200MT
             this.GB_GTGEO_GeoFenceSetting = new CollapsableGroup();
             this.NUD_Longitude_GB_GTGEO_GeoFenceSetting = new System.Windows.Forms.NumericUpDown();
             this.NUD_Latitude_GB_GTGEO_GeoFenceSetting = new System.Windows.Forms.NumericUpDown();
-            this.CHB_StateMode_GB_GTGEO_GeoFenceSetting = new System.Windows.Forms.ComboBox();
+            this.CB_StateMode_GB_GTGEO_GeoFenceSetting = new System.Windows.Forms.ComboBox();
             this.label95 = new System.Windows.Forms.Label();
             this.label142 = new System.Windows.Forms.Label();
-            this.CB_StateMode_GB_GTGEO_GeoFenceSetting = new System.Windows.Forms.CheckBox();
+            this.CB_HiddenStateMode_GB_GTGEO_GeoFenceSetting = new System.Windows.Forms.CheckBox();
             this.label94 = new System.Windows.Forms.Label();
             this.label93 = new System.Windows.Forms.Label();
             this.NUD_CheckInterval_GB_GTGEO_GeoFenceSetting = new System.Windows.Forms.NumericUpDown();
@@ -747,7 +747,7 @@ namespace GL200MT
             this.MS_Main.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.MS_Main.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.startToolStripMenuItem,
-            this.tToolStripMenuItem,
+            this.toolToolStripMenuItem,
             this.helpToolStripMenuItem});
             this.MS_Main.Location = new System.Drawing.Point(0, 0);
             this.MS_Main.Name = "MS_Main";
@@ -771,16 +771,16 @@ namespace GL200MT
             this.TSMI_ConnectionSetting.Text = "COM Settings";
             this.TSMI_ConnectionSetting.Click += new System.EventHandler(this.TSMI_ConnectionSetting_Click);
             // 
-            // tToolStripMenuItem
+            // toolToolStripMenuItem
             // 
-            this.tToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.TSMI_FastSettingGuide,
-            this.TTSMI_ATLog,
+            this.TSMI_ATLog,
             this.toolStripSeparator2,
             this.TSMI_Options});
-            this.tToolStripMenuItem.Name = "tToolStripMenuItem";
-            this.tToolStripMenuItem.Size = new System.Drawing.Size(43, 20);
-            this.tToolStripMenuItem.Text = "Tool";
+            this.toolToolStripMenuItem.Name = "toolToolStripMenuItem";
+            this.toolToolStripMenuItem.Size = new System.Drawing.Size(43, 20);
+            this.toolToolStripMenuItem.Text = "Tool";
             // 
             // TSMI_FastSettingGuide
             // 
@@ -789,12 +789,12 @@ namespace GL200MT
             this.TSMI_FastSettingGuide.Text = "Quick Setting Wizard";
             this.TSMI_FastSettingGuide.Click += new System.EventHandler(this.TSMI_FastSettingGuide_Click);
             // 
-            // TTSMI_ATLog
+            // TSMI_ATLog
             // 
-            this.TTSMI_ATLog.Name = "TTSMI_ATLog";
-            this.TTSMI_ATLog.Size = new System.Drawing.Size(186, 22);
-            this.TTSMI_ATLog.Text = "Operation Log";
-            this.TTSMI_ATLog.Click += new System.EventHandler(this.TTSMI_ATLog_Click);
+            this.TSMI_ATLog.Name = "TSMI_ATLog";
+            this.TSMI_ATLog.Size = new System.Drawing.Size(186, 22);
+            this.TSMI_ATLog.Text = "Operation Log";
+            this.TSMI_ATLog.Click += new System.EventHandler(this.TSMI_ATLog_Click);
             // 
             // toolStripSeparator2
             // 
@@ -811,17 +811,17 @@ namespace GL200MT
             // helpToolStripMenuItem
             // 
             this.helpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.TTSMI_About});
+            this.TSMI_About});
             this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
             this.helpToolStripMenuItem.Size = new System.Drawing.Size(45, 20);
             this.helpToolStripMenuItem.Text = "Help";
             // 
-            // TTSMI_About
+            // TSMI_About
             // 
-            this.TTSMI_About.Name = "TTSMI_About";
-            this.TTSMI_About.Size = new System.Drawing.Size(105, 22);
-            this.TTSMI_About.Text = "About";
-            this.TTSMI_About.Click += new System.EventHandler(this.TTSMI_About_Click);
+            this.TSMI_About.Name = "TSMI_About";
+            this.TSMI_About.Size = new System.Drawing.Size(105, 22);
+            this.TSMI_About.Text = "About";
+            this.TSMI_About.Click += new System.EventHandler(this.TSMI_About_Click);
             // 
             // SS_Main
             // 

@@ -386,10 +386,10 @@ namespace GL200MT
             this.GB_GTGEO_GeoFenceSetting.CaptionBarBackColor = System.Drawing.SystemColors.ControlDarkDark;
             this.GB_GTGEO_GeoFenceSetting.Controls.Add(this.NUD_Longitude_GB_GTGEO_GeoFenceSetting);
             this.GB_GTGEO_GeoFenceSetting.Controls.Add(this.NUD_Latitude_GB_GTGEO_GeoFenceSetting);
-            this.GB_GTGEO_GeoFenceSetting.Controls.Add(this.CHB_StateMode_GB_GTGEO_GeoFenceSetting);
+            this.GB_GTGEO_GeoFenceSetting.Controls.Add(this.CB_StateMode_GB_GTGEO_GeoFenceSetting);
             this.GB_GTGEO_GeoFenceSetting.Controls.Add(this.label95);
             this.GB_GTGEO_GeoFenceSetting.Controls.Add(this.label142);
-            this.GB_GTGEO_GeoFenceSetting.Controls.Add(this.CB_StateMode_GB_GTGEO_GeoFenceSetting);
+            this.GB_GTGEO_GeoFenceSetting.Controls.Add(this.CB_HiddenStateMode_GB_GTGEO_GeoFenceSetting);
             this.GB_GTGEO_GeoFenceSetting.Controls.Add(this.label94);
             this.GB_GTGEO_GeoFenceSetting.Controls.Add(this.label93);
             this.GB_GTGEO_GeoFenceSetting.Controls.Add(this.NUD_CheckInterval_GB_GTGEO_GeoFenceSetting);
@@ -448,17 +448,17 @@ namespace GL200MT
             this.NUD_Latitude_GB_GTGEO_GeoFenceSetting.Size = new System.Drawing.Size(139, 21);
             this.NUD_Latitude_GB_GTGEO_GeoFenceSetting.TabIndex = 15;
             // 
-            // CHB_StateMode_GB_GTGEO_GeoFenceSetting
+            // CB_StateMode_GB_GTGEO_GeoFenceSetting
             // 
-            this.CHB_StateMode_GB_GTGEO_GeoFenceSetting.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CHB_StateMode_GB_GTGEO_GeoFenceSetting.FormattingEnabled = true;
-            this.CHB_StateMode_GB_GTGEO_GeoFenceSetting.Items.AddRange(new object[] {
+            this.CB_StateMode_GB_GTGEO_GeoFenceSetting.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.CB_StateMode_GB_GTGEO_GeoFenceSetting.FormattingEnabled = true;
+            this.CB_StateMode_GB_GTGEO_GeoFenceSetting.Items.AddRange(new object[] {
             "It should report when get the state first time",
             "It doesn’t report until the state changes."});
-            this.CHB_StateMode_GB_GTGEO_GeoFenceSetting.Location = new System.Drawing.Point(128, 202);
-            this.CHB_StateMode_GB_GTGEO_GeoFenceSetting.Name = "CHB_StateMode_GB_GTGEO_GeoFenceSetting";
-            this.CHB_StateMode_GB_GTGEO_GeoFenceSetting.Size = new System.Drawing.Size(277, 23);
-            this.CHB_StateMode_GB_GTGEO_GeoFenceSetting.TabIndex = 19;
+            this.CB_StateMode_GB_GTGEO_GeoFenceSetting.Location = new System.Drawing.Point(128, 202);
+            this.CB_StateMode_GB_GTGEO_GeoFenceSetting.Name = "CB_StateMode_GB_GTGEO_GeoFenceSetting";
+            this.CB_StateMode_GB_GTGEO_GeoFenceSetting.Size = new System.Drawing.Size(277, 23);
+            this.CB_StateMode_GB_GTGEO_GeoFenceSetting.TabIndex = 19;
             // 
             // label95
             // 
@@ -478,16 +478,16 @@ namespace GL200MT
             this.label142.TabIndex = 18;
             this.label142.Text = "State Mode:";
             // 
-            // CB_StateMode_GB_GTGEO_GeoFenceSetting
+            // CB_HiddenStateMode_GB_GTGEO_GeoFenceSetting
             // 
-            this.CB_StateMode_GB_GTGEO_GeoFenceSetting.AutoSize = true;
-            this.CB_StateMode_GB_GTGEO_GeoFenceSetting.Location = new System.Drawing.Point(582, 117);
-            this.CB_StateMode_GB_GTGEO_GeoFenceSetting.Name = "CB_StateMode_GB_GTGEO_GeoFenceSetting";
-            this.CB_StateMode_GB_GTGEO_GeoFenceSetting.Size = new System.Drawing.Size(87, 19);
-            this.CB_StateMode_GB_GTGEO_GeoFenceSetting.TabIndex = 17;
-            this.CB_StateMode_GB_GTGEO_GeoFenceSetting.Text = "State Mode";
-            this.CB_StateMode_GB_GTGEO_GeoFenceSetting.UseVisualStyleBackColor = true;
-            this.CB_StateMode_GB_GTGEO_GeoFenceSetting.Visible = false;
+            this.CB_HiddenStateMode_GB_GTGEO_GeoFenceSetting.AutoSize = true;
+            this.CB_HiddenStateMode_GB_GTGEO_GeoFenceSetting.Location = new System.Drawing.Point(582, 117);
+            this.CB_HiddenStateMode_GB_GTGEO_GeoFenceSetting.Name = "CB_HiddenStateMode_GB_GTGEO_GeoFenceSetting";
+            this.CB_HiddenStateMode_GB_GTGEO_GeoFenceSetting.Size = new System.Drawing.Size(87, 19);
+            this.CB_HiddenStateMode_GB_GTGEO_GeoFenceSetting.TabIndex = 17;
+            this.CB_HiddenStateMode_GB_GTGEO_GeoFenceSetting.Text = "State Mode";
+            this.CB_HiddenStateMode_GB_GTGEO_GeoFenceSetting.UseVisualStyleBackColor = true;
+            this.CB_HiddenStateMode_GB_GTGEO_GeoFenceSetting.Visible = false;
             // 
             // label94
             // 

@@ -23,7 +23,7 @@ namespace GL200MT
         /// Controls already filled by earlier commands keep their new values, so a failed import
         /// can leave the form partly loaded.
         /// </summary>
-        void TSB_RealAllConfigurationFromFile_Click(object sender, EventArgs e)
+        void TSB_ReadAllConfigurationFromFile_Click(object sender, EventArgs e)
         {
             OpenFileDialog sfd = new OpenFileDialog();
             sfd.Filter = "Config File|*.gl200|Other File (*.*)|*.*";
@@ -468,7 +468,7 @@ namespace GL200MT
                                 NUD_Longitude_GB_GTGEO_GeoFenceSetting.Value = tempItem.Longitude;
                                 NUD_Radius_GB_GTGEO_GeoFenceSetting.Value = tempItem.Radius;
                                 NUD_CheckInterval_GB_GTGEO_GeoFenceSetting.Value = tempItem.CheckInterval;
-                                CHB_StateMode_GB_GTGEO_GeoFenceSetting.SelectedIndex = tempItem.StateMode;
+                                CB_StateMode_GB_GTGEO_GeoFenceSetting.SelectedIndex = tempItem.StateMode;
 
 
                                 break;

@@ -652,8 +652,8 @@ namespace GL200MT
             dicCommands.Clear();
             // The handler is removed before it is added so that repeated runs never attach it
             // twice.
-            CommandUpdater -= new UpdateATCommand(this.MainForm_OnExecuteATCommand4);
-            CommandUpdater += new UpdateATCommand(this.MainForm_OnExecuteATCommand4);
+            CommandUpdater -= new UpdateATCommand(this.MainForm_OnGTIOBCommandExecuted);
+            CommandUpdater += new UpdateATCommand(this.MainForm_OnGTIOBCommandExecuted);
 
             string cmdId = "";
 
@@ -712,7 +712,7 @@ namespace GL200MT
             // the handler is detached and the buttons stay enabled.
             if (dicCommands.Count > 0)
             {
-                TSSB_RealAll.Enabled = false;
+                TSSB_ReadAll.Enabled = false;
                 TSSB_ExecuteAll.Enabled = false;
 
                 btnExecuteCmd.Enabled = false;
@@ -724,19 +724,19 @@ namespace GL200MT
             }
             else
             {
-                CommandUpdater -= new UpdateATCommand(this.MainForm_OnExecuteATCommand4);
+                CommandUpdater -= new UpdateATCommand(this.MainForm_OnGTIOBCommandExecuted);
             }
         }
 
-        private void MainForm_OnExecuteATCommand4(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnGTIOBCommandExecuted(ATCommand atc, CommandStatus status)
         {
             // Every ended status for a tracked ID is counted, but only OK removes the ID from the
             // dictionary, so the IDs left at the end are the incomplete commands.
-            if (dicCommands.ContainsKey(atc.ID.ToString()) && bSuccess != CommandStatus.Executing)
+            if (dicCommands.ContainsKey(atc.ID.ToString()) && status != CommandStatus.Executing)
             {
                 iExecutiveCommandCounter++;
 
-                if (bSuccess == CommandStatus.OK)
+                if (status == CommandStatus.OK)
                 {
                     dicCommands.Remove(atc.ID.ToString());
                 }
@@ -746,7 +746,7 @@ namespace GL200MT
             if (iExecutiveCommandCounter == iTotalExecutiveCommandCounter)
             {
                 TSSB_ExecuteAll.Enabled = true;
-                TSSB_RealAll.Enabled = true;
+                TSSB_ReadAll.Enabled = true;
 
                 btnExecuteCmd.Enabled = true;
 
@@ -756,7 +756,7 @@ namespace GL200MT
 
                 // The handler is detached only once the batch is complete, so replies to later
                 // commands do not reach it.
-                CommandUpdater -= new UpdateATCommand(this.MainForm_OnExecuteATCommand4);
+                CommandUpdater -= new UpdateATCommand(this.MainForm_OnGTIOBCommandExecuted);
 
                 // Show execution status.
                 if (dicCommands.Count == 0)
@@ -786,8 +786,8 @@ namespace GL200MT
             // The same sequence as GTIOB is used here for the geofence items, with its own
             // handler.
             dicCommands.Clear();
-            CommandUpdater -= new UpdateATCommand(this.MainForm_OnExecuteATCommand3);
-            CommandUpdater += new UpdateATCommand(this.MainForm_OnExecuteATCommand3);
+            CommandUpdater -= new UpdateATCommand(this.MainForm_OnGTGEOCommandExecuted);
+            CommandUpdater += new UpdateATCommand(this.MainForm_OnGTGEOCommandExecuted);
 
             string cmdId = "";
 
@@ -840,7 +840,7 @@ namespace GL200MT
 
             if (dicCommands.Count > 0)
             {
-                TSSB_RealAll.Enabled = false;
+                TSSB_ReadAll.Enabled = false;
                 TSSB_ExecuteAll.Enabled = false;
 
                 btnExecuteCmd.Enabled = false;
@@ -851,19 +851,19 @@ namespace GL200MT
             }
             else
             {
-                CommandUpdater -= new UpdateATCommand(this.MainForm_OnExecuteATCommand3);
+                CommandUpdater -= new UpdateATCommand(this.MainForm_OnGTGEOCommandExecuted);
             }
         }
 
-        private void MainForm_OnExecuteATCommand3(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnGTGEOCommandExecuted(ATCommand atc, CommandStatus status)
         {
             // This follows the same counting rule as the GTIOB handler: every ended status is
             // counted and only OK removes the ID.
-            if (dicCommands.ContainsKey(atc.ID.ToString())  && bSuccess != CommandStatus.Executing)
+            if (dicCommands.ContainsKey(atc.ID.ToString())  && status != CommandStatus.Executing)
             {
                 iExecutiveCommandCounter++;
 
-                if (bSuccess == CommandStatus.OK)
+                if (status == CommandStatus.OK)
                 {
                     dicCommands.Remove(atc.ID.ToString());
                 }
@@ -872,7 +872,7 @@ namespace GL200MT
             if (iExecutiveCommandCounter == iTotalExecutiveCommandCounter)
             {
                 TSSB_ExecuteAll.Enabled = true;
-                TSSB_RealAll.Enabled = true;
+                TSSB_ReadAll.Enabled = true;
 
                 btnExecuteCmd.Enabled = true;
 
@@ -880,7 +880,7 @@ namespace GL200MT
                 bBATExecuting = false;
                 iTotalExecutiveCommandCounter = 0;
 
-                CommandUpdater -= new UpdateATCommand(this.MainForm_OnExecuteATCommand3);
+                CommandUpdater -= new UpdateATCommand(this.MainForm_OnGTGEOCommandExecuted);
 
                 // Show execution status.
                 if (dicCommands.Count == 0)

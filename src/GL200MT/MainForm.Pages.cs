@@ -339,7 +339,7 @@ namespace GL200MT
                 this.NUD_Latitude_GB_GTGEO_GeoFenceSetting.Value = item.Latitude;
                 this.NUD_Radius_GB_GTGEO_GeoFenceSetting.Value = item.Radius;
                 this.NUD_CheckInterval_GB_GTGEO_GeoFenceSetting.Value =  item.CheckInterval;
-                this.CHB_StateMode_GB_GTGEO_GeoFenceSetting.SelectedIndex = item.StateMode;
+                this.CB_StateMode_GB_GTGEO_GeoFenceSetting.SelectedIndex = item.StateMode;
             }
             else
             {
@@ -348,11 +348,11 @@ namespace GL200MT
                 this.NUD_Latitude_GB_GTGEO_GeoFenceSetting.Value = 0;
                 this.NUD_Radius_GB_GTGEO_GeoFenceSetting.Value = 50;
                 this.NUD_CheckInterval_GB_GTGEO_GeoFenceSetting.Value = 30;
-                this.CHB_StateMode_GB_GTGEO_GeoFenceSetting.SelectedIndex = 0;
+                this.CB_StateMode_GB_GTGEO_GeoFenceSetting.SelectedIndex = 0;
             }
         }
 
-        private void CB_CheckAll_ReportMask_GB_GTFRI_OtherSetting_Click(object sender, EventArgs e)
+        private void CB_CheckAll_ReportMask_GB_GTFRI_OtherSettings_Click(object sender, EventArgs e)
         {
             for (int i = 0; i < this.CLB_ReportMask_GB_GTFRI_OtherSettings.Items.Count; i++)
             {

@@ -13,7 +13,7 @@ namespace GL200MT
         /// <summary>
         /// Writes every setting in one batch. It queues each AT command, records the returned ID
         /// with a label in dicCommands, and locks the batch buttons until
-        /// MainForm_OnExecuteATCommand2 has seen a final status for each one.
+        /// MainForm_OnSendAllCommandExecuted has seen a final status for each one.
         /// </summary>
         private void TSSB_ExecuteAll_Click(object sender, EventArgs e)
         {
@@ -32,8 +32,8 @@ namespace GL200MT
                 // Remove before Combine so the handler is attached exactly once, even if the
                 // button is clicked again after an earlier batch. A second copy would count every
                 // completion twice.
-                this.CommandUpdater = (UpdateATCommand) Delegate.Remove(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnExecuteATCommand2));
-                this.CommandUpdater = (UpdateATCommand) Delegate.Combine(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnExecuteATCommand2));
+                this.CommandUpdater = (UpdateATCommand) Delegate.Remove(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnSendAllCommandExecuted));
+                this.CommandUpdater = (UpdateATCommand) Delegate.Combine(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnSendAllCommandExecuted));
                 string item = "";
                 // When slow clock control is on, the batch is wrapped in AT+ESLP=0 ... AT+ESLP=1,
                 // so the close command goes first and the reopen command last.
@@ -116,7 +116,7 @@ namespace GL200MT
                 // handler is detached.
                 if (this.dicCommands.Count > 0)
                 {
-                    this.TSSB_RealAll.Enabled = false;
+                    this.TSSB_ReadAll.Enabled = false;
                     this.TSSB_ExecuteAll.Enabled = false;
                     // Marks the button as running a full write while the batch is in progress.
                     this.TSSB_ExecuteAll.Tag = "SENDALL";
@@ -133,21 +133,21 @@ namespace GL200MT
                 }
                 else
                 {
-                    this.CommandUpdater = (UpdateATCommand) Delegate.Remove(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnExecuteATCommand2));
+                    this.CommandUpdater = (UpdateATCommand) Delegate.Remove(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnSendAllCommandExecuted));
                 }
             }
         }
 
-        private void MainForm_OnExecuteATCommand2(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnSendAllCommandExecuted(ATCommand atc, CommandStatus status)
         {
             // Only the first notice in a final state counts. Executing updates are ignored, and
             // IDs not in this batch are skipped. A failed command is counted but stays in
             // dicCommands, so whatever is left there at the end is the number of incomplete
             // commands.
-            if (this.dicCommands.ContainsKey(atc.ID.ToString()) && (bSuccess != CommandStatus.Executing))
+            if (this.dicCommands.ContainsKey(atc.ID.ToString()) && (status != CommandStatus.Executing))
             {
                 this.iExecutiveCommandCounter++;
-                if (bSuccess == CommandStatus.OK)
+                if (status == CommandStatus.OK)
                 {
                     this.dicCommands.Remove(atc.ID.ToString());
                 }
@@ -159,12 +159,12 @@ namespace GL200MT
             if (this.iExecutiveCommandCounter == this.iTotalExecutiveCommandCounter)
             {
                 this.TSSB_ExecuteAll.Enabled = true;
-                this.TSSB_RealAll.Enabled = true;
+                this.TSSB_ReadAll.Enabled = true;
                 this.btnExecuteCmd.Enabled = true;
                 this.iExecutiveCommandCounter = 0;
                 this.bBATExecuting = false;
                 this.iTotalExecutiveCommandCounter = 0;
-                this.CommandUpdater = (UpdateATCommand) Delegate.Remove(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnExecuteATCommand2));
+                this.CommandUpdater = (UpdateATCommand) Delegate.Remove(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnSendAllCommandExecuted));
                 if (this.dicCommands.Count == 0)
                 {
                     new GVMessageBox("Write all settings successfully.", Program.SOFTWARE_NAME, true).ShowDialog();
@@ -178,9 +178,9 @@ namespace GL200MT
 
         /// <summary>
         /// Reads every setting. It queries each key in dicCommandList with the stored password and
-        /// tracks the results the same way as the write batch, through MainForm_OnExecuteATCommand.
+        /// tracks the results the same way as the write batch, through MainForm_OnReadAllCommandExecuted.
         /// </summary>
-        private void TSB_RealAllConfiguration_Click(object sender, EventArgs e)
+        private void TSB_ReadAllConfiguration_Click(object sender, EventArgs e)
         {
             SerialPort port = this.spCOM;
             if (((port == null) || !port.IsOpen))
@@ -192,8 +192,8 @@ namespace GL200MT
             else
             {
                 this.dicCommands.Clear();
-                this.CommandUpdater = (UpdateATCommand) Delegate.Remove(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnExecuteATCommand));
-                this.CommandUpdater = (UpdateATCommand) Delegate.Combine(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnExecuteATCommand));
+                this.CommandUpdater = (UpdateATCommand) Delegate.Remove(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnReadAllCommandExecuted));
+                this.CommandUpdater = (UpdateATCommand) Delegate.Combine(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnReadAllCommandExecuted));
                 string item = "";
                 if (Program.bEnableSlowClockControl)
                 {
@@ -232,7 +232,7 @@ namespace GL200MT
                 }
                 if (this.dicCommands.Count > 0)
                 {
-                    this.TSSB_RealAll.Enabled = false;
+                    this.TSSB_ReadAll.Enabled = false;
                     this.TSSB_ExecuteAll.Enabled = false;
                     if ((this.TC_MainLayout.SelectedTab.Text == "GTGEO") || (this.TC_MainLayout.SelectedTab.Text == "GTIOB"))
                     {
@@ -243,30 +243,30 @@ namespace GL200MT
                 }
                 else
                 {
-                    this.CommandUpdater = (UpdateATCommand) Delegate.Remove(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnExecuteATCommand));
+                    this.CommandUpdater = (UpdateATCommand) Delegate.Remove(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnReadAllCommandExecuted));
                 }
             }
         }
 
-        private void MainForm_OnExecuteATCommand(ATCommand atc, CommandStatus bSuccess)
+        private void MainForm_OnReadAllCommandExecuted(ATCommand atc, CommandStatus status)
         {
-            if (this.dicCommands.ContainsKey(atc.ID.ToString()) && (bSuccess != CommandStatus.Executing))
+            if (this.dicCommands.ContainsKey(atc.ID.ToString()) && (status != CommandStatus.Executing))
             {
                 this.iExecutiveCommandCounter++;
-                if (bSuccess == CommandStatus.OK)
+                if (status == CommandStatus.OK)
                 {
                     this.dicCommands.Remove(atc.ID.ToString());
                 }
             }
             if (this.iExecutiveCommandCounter == this.iTotalExecutiveCommandCounter)
             {
-                this.TSSB_RealAll.Enabled = true;
+                this.TSSB_ReadAll.Enabled = true;
                 this.TSSB_ExecuteAll.Enabled = true;
                 this.btnExecuteCmd.Enabled = true;
                 this.iExecutiveCommandCounter = 0;
                 this.bBATExecuting = false;
                 this.iTotalExecutiveCommandCounter = 0;
-                this.CommandUpdater = (UpdateATCommand) Delegate.Remove(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnExecuteATCommand));
+                this.CommandUpdater = (UpdateATCommand) Delegate.Remove(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnReadAllCommandExecuted));
                 // After reading, the command text for the selected tab is shown again when that
                 // tab name is a key in dicCommandList.
                 if (this.dicCommandList.ContainsKey(this.TC_MainLayout.SelectedTab.Text))

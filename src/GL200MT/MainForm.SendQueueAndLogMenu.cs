@@ -153,7 +153,7 @@ namespace GL200MT
             TIMER_MessageHangup.Interval = atc.iMessageHangup;
             TIMER_MessageHangup.Enabled = true;
 
-            if (rcvForm != null) rcvForm.AppendATLog2(string.Format("Send-Message Hanging up {0}", atc.iMessageHangup));
+            if (rcvForm != null) rcvForm.AppendLog(string.Format("Send-Message Hanging up {0}", atc.iMessageHangup));
         }
 
         private void btnRead_Click(object sender, EventArgs e)
@@ -165,7 +165,7 @@ namespace GL200MT
 
         #region 菜单
 
-        private void TTSMI_About_Click(object sender, EventArgs e)
+        private void TSMI_About_Click(object sender, EventArgs e)
         {
             About a = new About();
             a.ShowDialog();
@@ -343,12 +343,12 @@ namespace GL200MT
             dicCommands.Clear();
 
             // clear delegate
-            CommandUpdater -= new UpdateATCommand(this.MainForm_OnExecuteATCommand);
+            CommandUpdater -= new UpdateATCommand(this.MainForm_OnReadAllCommandExecuted);
             // Removing a handler that was never added does nothing, so these lines can run on
             // every clear.
-            CommandUpdater -= new UpdateATCommand(this.MainForm_OnExecuteATCommand2);
-            CommandUpdater -= new UpdateATCommand(this.MainForm_OnExecuteATCommand3);
-            CommandUpdater -= new UpdateATCommand(this.MainForm_OnExecuteATCommand4);
+            CommandUpdater -= new UpdateATCommand(this.MainForm_OnSendAllCommandExecuted);
+            CommandUpdater -= new UpdateATCommand(this.MainForm_OnGTGEOCommandExecuted);
+            CommandUpdater -= new UpdateATCommand(this.MainForm_OnGTIOBCommandExecuted);
 
             Queue_ATCs.Clear();
 
@@ -371,7 +371,7 @@ namespace GL200MT
 
             bExecuting = false;
 
-            TSSB_RealAll.Enabled = true;
+            TSSB_ReadAll.Enabled = true;
             btnExecuteCmd.Enabled = true;
 
             bBATExecuting = false;

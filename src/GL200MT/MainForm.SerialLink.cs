@@ -93,7 +93,7 @@ namespace GL200MT
                 Program.WriteSystemLog(ex);
                 return SENDDATA_RESULT.FAILED;
             }
-            if (rcvForm != null) rcvForm.AppendATLog2("Send: " + data);
+            if (rcvForm != null) rcvForm.AppendLog("Send: " + data);
             return SENDDATA_RESULT.TRUE;
         }
 
@@ -199,7 +199,7 @@ namespace GL200MT
         void ReceiveLine(object line, object nouse, object nouse2)
         {
             string text = (string)line;
-            if (rcvForm != null) rcvForm.AppendATLog2("Receive: " + text);
+            if (rcvForm != null) rcvForm.AppendLog("Receive: " + text);
             if (atLastCommand == null || !bExecuting) return;
 
             CommandStatus status;

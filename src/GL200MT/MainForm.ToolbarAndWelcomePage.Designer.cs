@@ -225,7 +225,7 @@ namespace GL200MT {
                 this.TSB_ATCommandLog,
                 this.TSB_QuickSettingWizard,
                 this.toolStripSeparator3,
-                this.TSSB_RealAll,
+                this.TSSB_ReadAll,
                 this.TSSB_ExecuteAll,
                 this.TSB_SaveAllConfiguration,
                 this.toolStripSeparator4,
@@ -262,24 +262,24 @@ namespace GL200MT {
             this.toolStripSeparator3.Name = "toolStripSeparator3";
             this.toolStripSeparator3.Size = new System.Drawing.Size(6, 25);
 
-            this.TSSB_RealAll.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-                this.TSB_RealAllConfiguration,
-                this.TSB_RealAllConfigurationFromFile});
-            this.TSSB_RealAll.Image = global::MiteDor.Properties.Resources.ReadAll;
-            this.TSSB_RealAll.ImageTransparentColor = System.Drawing.Color.Magenta;
-            this.TSSB_RealAll.Name = "TSSB_RealAll";
-            this.TSSB_RealAll.Size = new System.Drawing.Size(159, 22);
-            this.TSSB_RealAll.Text = "Read All Configuration";
+            this.TSSB_ReadAll.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+                this.TSB_ReadAllConfiguration,
+                this.TSB_ReadAllConfigurationFromFile});
+            this.TSSB_ReadAll.Image = global::MiteDor.Properties.Resources.ReadAll;
+            this.TSSB_ReadAll.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.TSSB_ReadAll.Name = "TSSB_ReadAll";
+            this.TSSB_ReadAll.Size = new System.Drawing.Size(159, 22);
+            this.TSSB_ReadAll.Text = "Read All Configuration";
 
-            this.TSB_RealAllConfiguration.Name = "TSB_RealAllConfiguration";
-            this.TSB_RealAllConfiguration.Size = new System.Drawing.Size(234, 22);
-            this.TSB_RealAllConfiguration.Text = "Read From Device";
-            this.TSB_RealAllConfiguration.Click += new System.EventHandler(this.TSB_RealAllConfiguration_Click);
+            this.TSB_ReadAllConfiguration.Name = "TSB_ReadAllConfiguration";
+            this.TSB_ReadAllConfiguration.Size = new System.Drawing.Size(234, 22);
+            this.TSB_ReadAllConfiguration.Text = "Read From Device";
+            this.TSB_ReadAllConfiguration.Click += new System.EventHandler(this.TSB_ReadAllConfiguration_Click);
 
-            this.TSB_RealAllConfigurationFromFile.Name = "TSB_RealAllConfigurationFromFile";
-            this.TSB_RealAllConfigurationFromFile.Size = new System.Drawing.Size(234, 22);
-            this.TSB_RealAllConfigurationFromFile.Text = "Load Configuration From File";
-            this.TSB_RealAllConfigurationFromFile.Click += new System.EventHandler(this.TSB_RealAllConfigurationFromFile_Click);
+            this.TSB_ReadAllConfigurationFromFile.Name = "TSB_ReadAllConfigurationFromFile";
+            this.TSB_ReadAllConfigurationFromFile.Size = new System.Drawing.Size(234, 22);
+            this.TSB_ReadAllConfigurationFromFile.Text = "Load Configuration From File";
+            this.TSB_ReadAllConfigurationFromFile.Click += new System.EventHandler(this.TSB_ReadAllConfigurationFromFile_Click);
 
             this.TSSB_ExecuteAll.Image = global::MiteDor.Properties.Resources.ConnectToCOM;
             this.TSSB_ExecuteAll.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -841,7 +841,7 @@ namespace GL200MT {
             this.GB_GTQSS_OtherSetting.Controls.Add(this.label9);
             this.GB_GTQSS_OtherSetting.Controls.Add(this.CB_SACKEnable_GB_GTQSS_OtherSetting);
             this.GB_GTQSS_OtherSetting.Controls.Add(this.NUD_HeartbeatInterval_GB_GTQSS_OtherSetting);
-            this.GB_GTQSS_OtherSetting.Controls.Add(this.CB_Bu1fferEnable_GB_GTQSS_OtherSetting);
+            this.GB_GTQSS_OtherSetting.Controls.Add(this.CB_HiddenBufferEnable_GB_GTQSS_OtherSetting);
             this.GB_GTQSS_OtherSetting.Dock = System.Windows.Forms.DockStyle.Top;
             this.GB_GTQSS_OtherSetting.ExpandToSize = new System.Drawing.Size(0, 103);
             this.GB_GTQSS_OtherSetting.Location = new System.Drawing.Point(0, 377);
@@ -903,15 +903,15 @@ namespace GL200MT {
             this.NUD_HeartbeatInterval_GB_GTQSS_OtherSetting.Size = new System.Drawing.Size(71, 21);
             this.NUD_HeartbeatInterval_GB_GTQSS_OtherSetting.TabIndex = 5;
 
-            this.CB_Bu1fferEnable_GB_GTQSS_OtherSetting.AutoSize = true;
-            this.CB_Bu1fferEnable_GB_GTQSS_OtherSetting.Location = new System.Drawing.Point(569, 53);
-            this.CB_Bu1fferEnable_GB_GTQSS_OtherSetting.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.CB_Bu1fferEnable_GB_GTQSS_OtherSetting.Name = "CB_Bu1fferEnable_GB_GTQSS_OtherSetting";
-            this.CB_Bu1fferEnable_GB_GTQSS_OtherSetting.Size = new System.Drawing.Size(100, 19);
-            this.CB_Bu1fferEnable_GB_GTQSS_OtherSetting.TabIndex = 11;
-            this.CB_Bu1fferEnable_GB_GTQSS_OtherSetting.Text = "Buffer Enable";
-            this.CB_Bu1fferEnable_GB_GTQSS_OtherSetting.UseVisualStyleBackColor = true;
-            this.CB_Bu1fferEnable_GB_GTQSS_OtherSetting.Visible = false;
+            this.CB_HiddenBufferEnable_GB_GTQSS_OtherSetting.AutoSize = true;
+            this.CB_HiddenBufferEnable_GB_GTQSS_OtherSetting.Location = new System.Drawing.Point(569, 53);
+            this.CB_HiddenBufferEnable_GB_GTQSS_OtherSetting.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.CB_HiddenBufferEnable_GB_GTQSS_OtherSetting.Name = "CB_HiddenBufferEnable_GB_GTQSS_OtherSetting";
+            this.CB_HiddenBufferEnable_GB_GTQSS_OtherSetting.Size = new System.Drawing.Size(100, 19);
+            this.CB_HiddenBufferEnable_GB_GTQSS_OtherSetting.TabIndex = 11;
+            this.CB_HiddenBufferEnable_GB_GTQSS_OtherSetting.Text = "Buffer Enable";
+            this.CB_HiddenBufferEnable_GB_GTQSS_OtherSetting.UseVisualStyleBackColor = true;
+            this.CB_HiddenBufferEnable_GB_GTQSS_OtherSetting.Visible = false;
 
             this.GB_GTQSS_BackendServerSetting.Caption = "Backend Server Settings";
             this.GB_GTQSS_BackendServerSetting.CaptionBarBackColor = System.Drawing.SystemColors.ControlDarkDark;

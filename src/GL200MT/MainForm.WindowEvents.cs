@@ -31,14 +31,14 @@ namespace GL200MT
             LL_GTQSS_LinkClicked(sender, null);
         }
 
-        void TTSMI_ATLog_Click(object sender, EventArgs e)
+        void TSMI_ATLog_Click(object sender, EventArgs e)
         {
             SC_Top.Panel2Collapsed = !SC_Top.Panel2Collapsed;
         }
 
         void TSB_ATCommandLog_Click(object sender, EventArgs e)
         {
-            TTSMI_ATLog_Click(sender, e);
+            TSMI_ATLog_Click(sender, e);
         }
 
         void TSMI_Options_Click(object sender, EventArgs e)

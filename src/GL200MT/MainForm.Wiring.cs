@@ -161,10 +161,7 @@ namespace GL200MT
             NUD_Longitude_GB_GTGEO_GeoFenceSetting.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
             NUD_Radius_GB_GTGEO_GeoFenceSetting.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
             NUD_CheckInterval_GB_GTGEO_GeoFenceSetting.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
-            // The CHB_ prefix does not tell which event this control has, but it is subscribed
-            // through SelectedIndexChanged, so it must be a control that exposes that event, such
-            // as a combo box, and not a check box.
-            CHB_StateMode_GB_GTGEO_GeoFenceSetting.SelectedIndexChanged += new EventHandler(this.CommandInput_TextChanged);
+            CB_StateMode_GB_GTGEO_GeoFenceSetting.SelectedIndexChanged += new EventHandler(this.CommandInput_TextChanged);
 
             CB_Mode_GB_GTSPD_BasicSetting.SelectedIndexChanged += new EventHandler(this.CommandInput_TextChanged);
             NUD_MinSpeed_GB_GTSPD_BasicSetting.ValueChanged += new EventHandler(this.CommandInput_TextChanged);
@@ -244,7 +241,7 @@ namespace GL200MT
             // action, so setting their Checked state from code does not run these handlers.
             CB_CheckAll_ReportItemsMask_GB_GTCFG_MaskSetting.Click += new EventHandler(CB_CheckAll_ReportItemsMask_GB_GTCFG_MaskSetting_Click);
             CB_CheckAll_EventMask_GB_GTCFG_MaskSetting.Click += new EventHandler(CB_CheckAll_EventMask_GB_GTCFG_MaskSetting_Click);
-            CB_CheckAll_ReportMask_GB_GTFRI_OtherSettings.Click += new EventHandler(CB_CheckAll_ReportMask_GB_GTFRI_OtherSetting_Click);
+            CB_CheckAll_ReportMask_GB_GTFRI_OtherSettings.Click += new EventHandler(CB_CheckAll_ReportMask_GB_GTFRI_OtherSettings_Click);
             CB_CheckAll_GB_GTNMD_MainSettings.Click += new EventHandler(CB_CheckAll_GB_GTNMD_MainSettings_Click);
 
             // Each key maps a tooltip text name to the control that displays it. Keys must be
@@ -342,7 +339,7 @@ namespace GL200MT
             dictControlToolTips.Add("GTGEO_Longitude", NUD_Longitude_GB_GTGEO_GeoFenceSetting);
             dictControlToolTips.Add("GTGEO_Radius", NUD_Radius_GB_GTGEO_GeoFenceSetting);
             dictControlToolTips.Add("GTGEO_CheckInterval", NUD_CheckInterval_GB_GTGEO_GeoFenceSetting);
-            dictControlToolTips.Add("GTGEO_StateMode", CHB_StateMode_GB_GTGEO_GeoFenceSetting);
+            dictControlToolTips.Add("GTGEO_StateMode", CB_StateMode_GB_GTGEO_GeoFenceSetting);
 
             dictControlToolTips.Add("GTSPD_Mode", CB_Mode_GB_GTSPD_BasicSetting);
             dictControlToolTips.Add("GTSPD_MinSpeed", NUD_MinSpeed_GB_GTSPD_BasicSetting);

@@ -105,9 +105,9 @@ namespace GL200MT
         private ToolStripMenuItem TSMI_ReExecute;
         private ToolTip TT_Main;
         private ToolStripMenuItem TSMI_ConnectionSetting;
-        private ToolStripMenuItem tToolStripMenuItem;
+        private ToolStripMenuItem toolToolStripMenuItem;
         private ToolStripMenuItem TSMI_FastSettingGuide;
-        private ToolStripMenuItem TTSMI_ATLog;
+        private ToolStripMenuItem TSMI_ATLog;
         private ToolStrip TS_Main;
         private ToolStripButton TSB_Connection;
         private ToolStripButton TSB_ATCommandLog;
@@ -129,10 +129,10 @@ namespace GL200MT
         private ToolStripStatusLabel toolStripStatusLabel2;
         private ToolStripStatusLabel TSSL_SystemStatus;
         private ToolStripStatusLabel toolStripStatusLabel4;
-        private ToolStripMenuItem TTSMI_About;
+        private ToolStripMenuItem TSMI_About;
         private ToolStripButton TSB_SaveAllConfiguration;
-        private ToolStripMenuItem TSB_RealAllConfiguration;
-        private ToolStripMenuItem TSB_RealAllConfigurationFromFile;
+        private ToolStripMenuItem TSB_ReadAllConfiguration;
+        private ToolStripMenuItem TSB_ReadAllConfigurationFromFile;
         private ToolStripSeparator toolStripSeparator4;
         private ToolStripButton TSB_SwitchConnection;
         /// <summary>
@@ -145,7 +145,7 @@ namespace GL200MT
         private ToolStripMenuItem TSMI_Export;
         private ToolStripMenuItem TSMI_ExportAll;
         private ToolStripButton TSB_ShowRawView;
-        private ToolStripDropDownButton TSSB_RealAll;
+        private ToolStripDropDownButton TSSB_ReadAll;
         private ToolStripSeparator toolStripSeparator6;
         private ToolStripMenuItem TSMI_ClearQueue;
         private SplitContainer SC_Top;
@@ -170,7 +170,7 @@ namespace GL200MT
         private Label label8;
         private CheckBox CB_SACKEnable_GB_GTQSS_OtherSetting;
         private Label label9;
-        private CheckBox CB_Bu1fferEnable_GB_GTQSS_OtherSetting;
+        private CheckBox CB_HiddenBufferEnable_GB_GTQSS_OtherSetting;
         private CollapsableGroup GB_GTQSS_BackendServerSetting;
         private NumericUpDown NUD_MainServerPort_GB_GTQSS_BackendServerSetting;
         private TextBox TB_SMSGateway_GB_GTQSS_OtherSetting;
@@ -643,7 +643,7 @@ namespace GL200MT
         private Label label119;
         private ComboBox CB_EnableThisInput_GB_GTDIS_InputSetting;
         private CheckBox CB_UrcReport_GB_GTNMD_MainSettings;
-        private CheckBox CB_StateMode_GB_GTGEO_GeoFenceSetting;
+        private CheckBox CB_HiddenStateMode_GB_GTGEO_GeoFenceSetting;
         private LinkLabel LL_GTSFM;
         private TabPage TP_GTSFM;
         private Panel panel28;
@@ -668,11 +668,10 @@ namespace GL200MT
         private Label label139;
         private Label label140;
         /// <summary>
-        /// This field is a ComboBox, while CB_StateMode_GB_GTGEO_GeoFenceSetting on the same page
-        /// is a CheckBox. Code that reads or sets the state mode has to cast to, and use, the
-        /// control whose type it expects.
+        /// This field is a ComboBox, while CB_HiddenStateMode_GB_GTGEO_GeoFenceSetting on the same
+        /// page is a hidden CheckBox.
         /// </summary>
-        private ComboBox CHB_StateMode_GB_GTGEO_GeoFenceSetting;
+        private ComboBox CB_StateMode_GB_GTGEO_GeoFenceSetting;
         private Label label142;
         private ComboBox CB_UnitMode_GB_GTDOG_OtherSetting;
         private Label label143;

@@ -49,7 +49,7 @@ namespace GL200MT
             TB_Input.Clear();
         }
 
-        public void AppendATLog2(string line)
+        public void AppendLog(string line)
         {
             TB_Log.AppendText(line + "\r\n");
         }

@@ -106,7 +106,7 @@ namespace GL200MT.Tests
         {
             Ui.OnDevice((form, dialogs, device) =>
             {
-                Ui.Click(form, "TSB_RealAllConfiguration");
+                Ui.Click(form, "TSB_ReadAllConfiguration");
                 Assert.True(Ui.Pump(() => dialogs.Messages.Count > 0, 60000));
                 Assert.Equal("Read all settings successfully.", dialogs.Messages.Single());
                 Assert.True(Ui.Get<ToolStripItem>(form, "TSSB_ExecuteAll").Enabled);

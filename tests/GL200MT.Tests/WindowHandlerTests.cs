@@ -19,7 +19,7 @@ namespace GL200MT.Tests
                 SplitContainer split = Ui.Get<SplitContainer>(form, "SC_Top");
                 Ui.Click(form, "TSB_ATCommandLog");
                 Assert.True(split.Panel2Collapsed);
-                Ui.Click(form, "TTSMI_ATLog");
+                Ui.Click(form, "TSMI_ATLog");
                 Assert.False(split.Panel2Collapsed);
             });
         }
@@ -149,7 +149,7 @@ namespace GL200MT.Tests
                         shown = f.Controls["LB_Version"].Text;
                         f.DialogResult = DialogResult.OK;
                     };
-                    Ui.Click(form, "TTSMI_About");
+                    Ui.Click(form, "TSMI_About");
                     Assert.Equal("GL200 Manage Tool\r\nVersion 1.0", shown);
                 }
             });
