@@ -25,14 +25,14 @@ namespace GL200MT
         /// </summary>
         void TSB_ReadAllConfigurationFromFile_Click(object sender, EventArgs e)
         {
-            OpenFileDialog sfd = new OpenFileDialog();
-            sfd.Filter = "Config File|*.gl200|Other File (*.*)|*.*";
-            sfd.FilterIndex = 0;
-            sfd.RestoreDirectory = true;
-            sfd.CheckFileExists = true;
-            sfd.CheckPathExists = true;
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Filter = "Config File|*.gl200|Other File (*.*)|*.*";
+            dialog.FilterIndex = 0;
+            dialog.RestoreDirectory = true;
+            dialog.CheckFileExists = true;
+            dialog.CheckPathExists = true;
 
-            if (sfd.ShowDialog() == DialogResult.OK)
+            if (dialog.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
@@ -40,7 +40,7 @@ namespace GL200MT
                     // With no resolver, Load does not fetch external DTDs or entities that the
                     // file names, so loading depends only on the file itself.
                     xmlDoc.XmlResolver = null;
-                    xmlDoc.Load(sfd.FileName);
+                    xmlDoc.Load(dialog.FileName);
                     
                     XmlElement root = xmlDoc.DocumentElement;                            		  
                     // An absolute path, so the file's root element must be <Commands>. If it is
@@ -97,8 +97,8 @@ namespace GL200MT
                     // the control unchanged, so a non-numeric attribute silently keeps the
                     // control's current value. The attribute must still exist, because .Value on a
                     // missing attribute throws.
-                    int tempSplitializeIntVar = 0;
-                    decimal tempSplitializeDecVar = 0;
+                    int parsedInt = 0;
+                    decimal parsedDecimal = 0;
 
                     foreach (XmlNode node in nodes)
                     {
@@ -126,13 +126,13 @@ namespace GL200MT
                                 // The stored number is used directly as a combo-box index. A value
                                 // outside the item range throws ArgumentOutOfRangeException and
                                 // ends the whole import.
-                                if (int.TryParse(node.Attributes["ReportMode"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["ReportMode"].Value, out parsedInt))
                                 {
-                                    CB_ReportMode_GB_GTSRI_BasicSetting.SelectedIndex = tempSplitializeIntVar;
+                                    CB_ReportMode_GB_GTSRI_BasicSetting.SelectedIndex = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["BufferEnableNew"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["BufferEnableNew"].Value, out parsedInt))
                                 {
-                                    CB_BufferEnableNew_GB_GTSRI_OtherSetting.SelectedIndex = tempSplitializeIntVar;
+                                    CB_BufferEnableNew_GB_GTSRI_OtherSetting.SelectedIndex = parsedInt;
                                 }
 
                                 TB_MainServerIP_GB_GTSRI_BackendServerSetting.Text = node.Attributes["MainServerIP"].Value;
@@ -140,29 +140,29 @@ namespace GL200MT
                                 // control's Minimum..Maximum range. Unlike a non-numeric string,
                                 // an out-of-range port therefore aborts the import rather than
                                 // being skipped.
-                                if (int.TryParse(node.Attributes["MainServerPort"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["MainServerPort"].Value, out parsedInt))
                                 {
-                                    NUD_MainServerPort_GB_GTSRI_BackendServerSetting.Value = tempSplitializeIntVar;                                    
+                                    NUD_MainServerPort_GB_GTSRI_BackendServerSetting.Value = parsedInt;                                    
                                 }
 
                                 IPC_BackupServerIP_GB_GTSRI_BackendServerSetting.Text = node.Attributes["BackupServerIP"].Value;
-                                if (int.TryParse(node.Attributes["BackupServerPort"].Value,out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["BackupServerPort"].Value,out parsedInt))
                                 {                                    
-                                    NUD_BackupServerPort_GB_GTSRI_BackendServerSetting.Value = tempSplitializeIntVar;                                    
+                                    NUD_BackupServerPort_GB_GTSRI_BackendServerSetting.Value = parsedInt;                                    
                                 }
                                 TB_SMSGateway_GB_GTSRI_OtherSetting.Text = node.Attributes["SMSGateway"].Value;
-                                if (int.TryParse(node.Attributes["HeartbeatInterval"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["HeartbeatInterval"].Value, out parsedInt))
                                 {                                    
-                                    NUD_HeartbeatInterval_GB_GTSRI_OtherSetting.Value = tempSplitializeIntVar;                                    
+                                    NUD_HeartbeatInterval_GB_GTSRI_OtherSetting.Value = parsedInt;                                    
                                 }
 
 
                                 // Flags are stored as integers, and any positive value means
                                 // checked. For example, "0" unchecks the box, while "1" or "2"
                                 // checks it.
-                                if (int.TryParse(node.Attributes["SACKEnable"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["SACKEnable"].Value, out parsedInt))
                                 {
-                                    CB_SACKEnable_GB_GTSRI_OtherSetting.Checked = (tempSplitializeIntVar > 0);
+                                    CB_SACKEnable_GB_GTSRI_OtherSetting.Checked = (parsedInt > 0);
                                 }
                                 break;
                                 #endregion
@@ -172,35 +172,35 @@ namespace GL200MT
                                 TB_APN_GB_GTQSS_GPRSSetting.Text = node.Attributes["APN"].Value;
                                 TB_APNUserName_GB_GTQSS_GPRSSetting.Text = node.Attributes["APNUserName"].Value;
                                 TB_APNPassword_GB_GTQSS_GPRSSetting.Text = node.Attributes["APNPassword"].Value;
-                                if (int.TryParse(node.Attributes["ReportMode"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["ReportMode"].Value, out parsedInt))
                                 {
-                                    CB_ReportMode_GB_GTQSS_BasicSetting.SelectedIndex = tempSplitializeIntVar;
+                                    CB_ReportMode_GB_GTQSS_BasicSetting.SelectedIndex = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["BufferEnable"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["BufferEnable"].Value, out parsedInt))
                                 {
-                                    CB_BufferEnable_GB_GTQSS_OtherSetting.SelectedIndex = tempSplitializeIntVar;
+                                    CB_BufferEnable_GB_GTQSS_OtherSetting.SelectedIndex = parsedInt;
                                 }
 
                                 TB_MainServerIP_GB_GTQSS_BackendServerSetting.Text = node.Attributes["MainServerIP"].Value;
-                                if (int.TryParse(node.Attributes["MainServerPort"].Value,out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["MainServerPort"].Value,out parsedInt))
                                 {                                    
-                                    NUD_MainServerPort_GB_GTQSS_BackendServerSetting.Value = tempSplitializeIntVar;                                    
+                                    NUD_MainServerPort_GB_GTQSS_BackendServerSetting.Value = parsedInt;                                    
                                 }					
                                 IPC_BackupServerIP_GB_GTQSS_BackendServerSetting.Text = node.Attributes["BackupServerIP"].Value;
-                                if (int.TryParse(node.Attributes["BackupServerPort"].Value,out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["BackupServerPort"].Value,out parsedInt))
                                 {
-                                    NUD_BackupServerPort_GB_GTQSS_BackendServerSetting.Value = tempSplitializeIntVar;                                    
+                                    NUD_BackupServerPort_GB_GTQSS_BackendServerSetting.Value = parsedInt;                                    
                                 }
                                 TB_SMSGateway_GB_GTQSS_OtherSetting.Text = node.Attributes["SMSGateway"].Value;
-                                if (int.TryParse(node.Attributes["HeartbeatInterval"].Value,out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["HeartbeatInterval"].Value,out parsedInt))
                                 {                                    
-                                    NUD_HeartbeatInterval_GB_GTQSS_OtherSetting.Value = tempSplitializeIntVar;                                    
+                                    NUD_HeartbeatInterval_GB_GTQSS_OtherSetting.Value = parsedInt;                                    
                                 }
 
 
-                                if (int.TryParse(node.Attributes["SACKEnable"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["SACKEnable"].Value, out parsedInt))
                                 {
-                                    CB_SACKEnable_GB_GTQSS_OtherSetting.Checked = (tempSplitializeIntVar > 0);
+                                    CB_SACKEnable_GB_GTQSS_OtherSetting.Checked = (parsedInt > 0);
                                 }
                                 break;
                                 #endregion
@@ -209,24 +209,24 @@ namespace GL200MT
                                 #region "GTCFG"
                                 TB_NewPassword_GB_GTCFG_OtherSetting.Text = node.Attributes["NewPassword"].Value;
                                 TB_DeviceName_GB_GTCFG_OtherSetting.Text = node.Attributes["DeviceName"].Value;
-                                if (int.TryParse(node.Attributes["ODOEnable"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["ODOEnable"].Value, out parsedInt))
                                 {
-                                    CB_ODOEnable_GB_GTCFG_OdographSetting.Checked = (tempSplitializeIntVar > 0);
+                                    CB_ODOEnable_GB_GTCFG_OdographSetting.Checked = (parsedInt > 0);
                                 }
                                 // The mileage is parsed as a decimal, so fractional values
                                 // survive. Parsing uses the current culture, so the decimal
                                 // separator must match the machine that reads the file.
-                                if (decimal.TryParse(node.Attributes["ODOInitialMileage"].Value, out tempSplitializeDecVar))
+                                if (decimal.TryParse(node.Attributes["ODOInitialMileage"].Value, out parsedDecimal))
                                 {
-                                    NUD_ODOInitialMileage_GB_GTCFG_OdographSetting.Value = tempSplitializeDecVar;
+                                    NUD_ODOInitialMileage_GB_GTCFG_OdographSetting.Value = parsedDecimal;
                                 }
-                                if (int.TryParse(node.Attributes["GPSOnNeed"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["GPSOnNeed"].Value, out parsedInt))
                                 {
-                                    CB_GPSOnNeed_GB_GTCFG_WorkingStatus.SelectedIndex = tempSplitializeIntVar;
+                                    CB_GPSOnNeed_GB_GTCFG_WorkingStatus.SelectedIndex = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["GPSFixDelay"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["GPSFixDelay"].Value, out parsedInt))
                                 {
-                                    NUD_GPSFixDelay_GB_GTCFG_WorkingStatus.Value = tempSplitializeIntVar;
+                                    NUD_GPSFixDelay_GB_GTCFG_WorkingStatus.Value = parsedInt;
                                 }
                                 // The mask is hexadecimal text, and Convert throws on invalid hex
                                 // instead of skipping it. Bit i drives list item i, so for example
@@ -244,9 +244,9 @@ namespace GL200MT
                                     CLB_ReportItemsMask_GB_GTCFG_MaskSetting.SetItemChecked(i, ((maskValue & (1 << i)) > 0)); ;
                                 }
 
-                                if (int.TryParse(node.Attributes["GSMReport"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["GSMReport"].Value, out parsedInt))
                                 {
-                                    CB_GSMReport_GB_GTCFG_WorkingStatus.SelectedIndex = tempSplitializeIntVar;
+                                    CB_GSMReport_GB_GTCFG_WorkingStatus.SelectedIndex = parsedInt;
                                 }
                                 maskValue = Convert.ToInt32(node.Attributes["EventMask"].Value, 16);
 
@@ -257,52 +257,52 @@ namespace GL200MT
                                     CLB_EventMask_GB_GTCFG_MaskSetting.SetItemChecked(i, ((maskValue & (1 << i)) > 0));
                                 }
 
-                                if (int.TryParse(node.Attributes["EPBMode"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["EPBMode"].Value, out parsedInt))
                                 {
-                                    CB_EPBMode_GB_GTCFG_WorkingStatus.Checked = (tempSplitializeIntVar > 0);
+                                    CB_EPBMode_GB_GTCFG_WorkingStatus.Checked = (parsedInt > 0);
                                 }
-                                if (int.TryParse(node.Attributes["LEDOn"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["LEDOn"].Value, out parsedInt))
                                 {
-                                    CB_LEDOn_GB_GTCFG_WorkingStatus.SelectedIndex = tempSplitializeIntVar;
+                                    CB_LEDOn_GB_GTCFG_WorkingStatus.SelectedIndex = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["InfoReportEnable"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["InfoReportEnable"].Value, out parsedInt))
                                 {
-                                    CB_InfoReportEnable_GB_GTCFG_OtherSetting.Checked = (tempSplitializeIntVar > 0);
+                                    CB_InfoReportEnable_GB_GTCFG_OtherSetting.Checked = (parsedInt > 0);
                                 }
 
-                                if (int.TryParse(node.Attributes["InfoReportInterval"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["InfoReportInterval"].Value, out parsedInt))
                                 {
-                                    NUD_InfoReportInterval_GB_GTCFG_OtherSetting.Value = tempSplitializeIntVar;
+                                    NUD_InfoReportInterval_GB_GTCFG_OtherSetting.Value = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["LocationByCall"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["LocationByCall"].Value, out parsedInt))
                                 {
-                                    CB_LocationByCall_GB_GTCFG_BooleanSetting.Checked = (tempSplitializeIntVar > 0);
+                                    CB_LocationByCall_GB_GTCFG_BooleanSetting.Checked = (parsedInt > 0);
                                 }
-                                if (int.TryParse(node.Attributes["ExpiryEnable"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["ExpiryEnable"].Value, out parsedInt))
                                 {
-                                    CB_ExpiryEnable_GB_GTCFG_WorkingStatus.Checked = (tempSplitializeIntVar > 0);
+                                    CB_ExpiryEnable_GB_GTCFG_WorkingStatus.Checked = (parsedInt > 0);
                                 }
                                 TB_ExpiryTime_GB_GTCFG_WorkingStatus.Text = node.Attributes["ExpiryTime"].Value;
-                                if (int.TryParse(node.Attributes["AgpsMode"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["AgpsMode"].Value, out parsedInt))
                                 {
-                                    CB_AgpsMode_GB_GTCFG_WorkingStatus.Checked = (tempSplitializeIntVar > 0);
+                                    CB_AgpsMode_GB_GTCFG_WorkingStatus.Checked = (parsedInt > 0);
                                 }
                                 break;
                                 #endregion
 
                             case "GTOUT":
                                 #region "GTOUT"
-                                if (int.TryParse(node.Attributes["Enable_Output1"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["Enable_Output1"].Value, out parsedInt))
                                 {
-                                    CB_Enable_Output1_GB_GTOUT_MainSetting.Checked = (tempSplitializeIntVar > 0);
+                                    CB_Enable_Output1_GB_GTOUT_MainSetting.Checked = (parsedInt > 0);
                                 }
-                                if (int.TryParse(node.Attributes["Duration_Output1"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["Duration_Output1"].Value, out parsedInt))
                                 {
-                                    NUD_Duration_Output1_GB_GTOUT_MainSetting.Value = tempSplitializeIntVar;
+                                    NUD_Duration_Output1_GB_GTOUT_MainSetting.Value = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["ToggleTimes_Output1"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["ToggleTimes_Output1"].Value, out parsedInt))
                                 {
-                                    NUD_ToggleTimes_Output1_GB_GTOUT_MainSetting.Value = tempSplitializeIntVar;
+                                    NUD_ToggleTimes_Output1_GB_GTOUT_MainSetting.Value = parsedInt;
                                 }
 
                                 break;
@@ -310,13 +310,13 @@ namespace GL200MT
 
                             case "GTDIS":
                                 #region "GTDIS"
-                                if (int.TryParse(node.Attributes["EnableThisInput"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["EnableThisInput"].Value, out parsedInt))
                                 {
-                                    CB_EnableThisInput_GB_GTDIS_InputSetting.SelectedIndex = tempSplitializeIntVar;
+                                    CB_EnableThisInput_GB_GTDIS_InputSetting.SelectedIndex = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["DebounceTime_1"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["DebounceTime_1"].Value, out parsedInt))
                                 {
-                                    NUD_DebounceTime_1_GB_GTDIS_InputSetting.Value = tempSplitializeIntVar;
+                                    NUD_DebounceTime_1_GB_GTDIS_InputSetting.Value = parsedInt;
                                 }
 
                                 break;
@@ -328,17 +328,17 @@ namespace GL200MT
                                 // Any sign other than exactly "+" selects index 1, including an
                                 // empty string.
                                 CB_Sign_GB_GTTMA_BasicSetting.SelectedIndex = node.Attributes["Sign"].Value == "+" ? 0 : 1;
-                                if (int.TryParse(node.Attributes["HourOffset"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["HourOffset"].Value, out parsedInt))
                                 {
-                                    NUD_HourOffset_GB_GTTMA_BasicSetting.Value = tempSplitializeIntVar;
+                                    NUD_HourOffset_GB_GTTMA_BasicSetting.Value = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["MinuteOffset"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["MinuteOffset"].Value, out parsedInt))
                                 {
-                                    NUD_MinuteOffset_GB_GTTMA_BasicSetting.Value = tempSplitializeIntVar;
+                                    NUD_MinuteOffset_GB_GTTMA_BasicSetting.Value = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["DaylightSaving"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["DaylightSaving"].Value, out parsedInt))
                                 {
-                                    CB_DaylightSaving_GB_GTTMA_BasicSetting.Checked = tempSplitializeIntVar > 0;
+                                    CB_DaylightSaving_GB_GTTMA_BasicSetting.Checked = parsedInt > 0;
                                 }
 
                                 TB_UTCTime_GB_GTTMA_BasicSetting.Text = node.Attributes["UTCTime"].Value;
@@ -347,37 +347,37 @@ namespace GL200MT
                                 #endregion
                             case "GTFRI":
                                 #region "GTFRI"
-                                if (int.TryParse(node.Attributes["Mode"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["Mode"].Value, out parsedInt))
                                 {
-                                    CB_Mode_GB_GTFRI_BasicSetting.SelectedIndex = tempSplitializeIntVar;
+                                    CB_Mode_GB_GTFRI_BasicSetting.SelectedIndex = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["CheckInterval1"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["CheckInterval1"].Value, out parsedInt))
                                 {
-                                    NUD_CheckInterval1_GB_GTFRI_BasicSetting.Value = tempSplitializeIntVar;
+                                    NUD_CheckInterval1_GB_GTFRI_BasicSetting.Value = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["SendInterval1"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["SendInterval1"].Value, out parsedInt))
                                 {
-                                    NUD_SendInterval1_GB_GTFRI_BasicSetting.Value = tempSplitializeIntVar;
+                                    NUD_SendInterval1_GB_GTFRI_BasicSetting.Value = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["CheckInterval2"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["CheckInterval2"].Value, out parsedInt))
                                 {
-                                    NUD_CheckInterval2_GB_GTFRI_BasicSetting.Value = tempSplitializeIntVar;
+                                    NUD_CheckInterval2_GB_GTFRI_BasicSetting.Value = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["SendInterval2"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["SendInterval2"].Value, out parsedInt))
                                 {
-                                    NUD_SendInterval2_GB_GTFRI_BasicSetting.Value = tempSplitializeIntVar;
+                                    NUD_SendInterval2_GB_GTFRI_BasicSetting.Value = parsedInt;
                                 }
 
                                 TB_StartTime_GB_GTFRI_ReportPeriodSettings.Text = node.Attributes["StartTime"].Value;
                                 TB_EndTime_GB_GTFRI_ReportPeriodSettings.Text = node.Attributes["EndTime"].Value;
 
-                                if (int.TryParse(node.Attributes["Distance"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["Distance"].Value, out parsedInt))
                                 {
-                                    NUD_Distance_GB_GTFRI_MileageSetting.Value = tempSplitializeIntVar;
+                                    NUD_Distance_GB_GTFRI_MileageSetting.Value = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["Mileage"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["Mileage"].Value, out parsedInt))
                                 {
-                                    NUD_Mileage_GB_GTFRI_MileageSetting.Value = tempSplitializeIntVar;
+                                    NUD_Mileage_GB_GTFRI_MileageSetting.Value = parsedInt;
                                 }
                                 maskValue = Convert.ToInt32(node.Attributes["ReportMask"].Value, 16);
 
@@ -388,33 +388,33 @@ namespace GL200MT
                                     CLB_ReportMask_GB_GTFRI_OtherSettings.SetItemChecked(i, ((maskValue & (1 << i)) > 0));
                                 }
 
-                                if (int.TryParse(node.Attributes["DiscardNoFix"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["DiscardNoFix"].Value, out parsedInt))
                                 {
-                                    CB_DiscardNoFix_GB_GTFRI_OtherSettings.Checked = (tempSplitializeIntVar > 0);
+                                    CB_DiscardNoFix_GB_GTFRI_OtherSettings.Checked = (parsedInt > 0);
                                 }
-                                if (int.TryParse(node.Attributes["MovementDetectMode"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["MovementDetectMode"].Value, out parsedInt))
                                 {
-                                    CB_MovementDetectMode_GB_GTFRI_MovementSettings.Checked = (tempSplitializeIntVar > 0);
+                                    CB_MovementDetectMode_GB_GTFRI_MovementSettings.Checked = (parsedInt > 0);
                                 }
-                                if (int.TryParse(node.Attributes["MovementSpeed"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["MovementSpeed"].Value, out parsedInt))
                                 {
-                                    NUD_MovementSpeed_GB_GTFRI_MovementSettings.Value = tempSplitializeIntVar;
+                                    NUD_MovementSpeed_GB_GTFRI_MovementSettings.Value = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["MovementDistance"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["MovementDistance"].Value, out parsedInt))
                                 {
-                                    NUD_MovementDistance_GB_GTFRI_MovementSettings.Value = tempSplitializeIntVar;
+                                    NUD_MovementDistance_GB_GTFRI_MovementSettings.Value = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["MovementSendNumber"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["MovementSendNumber"].Value, out parsedInt))
                                 {
                                     // The file stores a 1-based count, while the combo box is
                                     // 0-based. For example, a stored 1 selects index 0. A stored 0
                                     // gives index -1, which clears the selection.
-                                    CB_MovementSendNumber_GB_GTFRI_MovementSettings.SelectedIndex = tempSplitializeIntVar - 1;
+                                    CB_MovementSendNumber_GB_GTFRI_MovementSettings.SelectedIndex = parsedInt - 1;
 
                                 }
-                                if (int.TryParse(node.Attributes["Corner"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["Corner"].Value, out parsedInt))
                                 {
-                                    NUD_Corner_GB_GTFRI_OtherSettings.Value = tempSplitializeIntVar;
+                                    NUD_Corner_GB_GTFRI_OtherSettings.Value = parsedInt;
                                 }
                                 break;
                                 #endregion
@@ -429,33 +429,33 @@ namespace GL200MT
                                     // A fresh item keeps its default field values for any
                                     // attribute that fails to parse.
                                     READDATA_GTGEO_ITEM_LIST[i] = new READDATA_GTGEO_ITEM();
-                                    if (int.TryParse(node.Attributes["GEOID" + i].Value , out tempSplitializeIntVar))
+                                    if (int.TryParse(node.Attributes["GEOID" + i].Value , out parsedInt))
                                     {
-                                        READDATA_GTGEO_ITEM_LIST[i].GEOID = tempSplitializeIntVar;
+                                        READDATA_GTGEO_ITEM_LIST[i].GEOID = parsedInt;
                                     }
-                                    if (int.TryParse(node.Attributes["Mode" + i].Value, out tempSplitializeIntVar))
+                                    if (int.TryParse(node.Attributes["Mode" + i].Value, out parsedInt))
                                     {
-                                        READDATA_GTGEO_ITEM_LIST[i].Mode = tempSplitializeIntVar;
+                                        READDATA_GTGEO_ITEM_LIST[i].Mode = parsedInt;
                                     }
-                                    if (decimal.TryParse(node.Attributes["Latitude" + i].Value, out tempSplitializeDecVar))
+                                    if (decimal.TryParse(node.Attributes["Latitude" + i].Value, out parsedDecimal))
                                     {
-                                        READDATA_GTGEO_ITEM_LIST[i].Latitude = tempSplitializeDecVar;
+                                        READDATA_GTGEO_ITEM_LIST[i].Latitude = parsedDecimal;
                                     }
-                                    if (decimal.TryParse(node.Attributes["Longitude" + i].Value, out tempSplitializeDecVar))
+                                    if (decimal.TryParse(node.Attributes["Longitude" + i].Value, out parsedDecimal))
                                     {
-                                        READDATA_GTGEO_ITEM_LIST[i].Longitude = tempSplitializeDecVar;
+                                        READDATA_GTGEO_ITEM_LIST[i].Longitude = parsedDecimal;
                                     }
-                                    if (int.TryParse(node.Attributes["Radius" + i].Value, out tempSplitializeIntVar))
+                                    if (int.TryParse(node.Attributes["Radius" + i].Value, out parsedInt))
                                     {
-                                        READDATA_GTGEO_ITEM_LIST[i].Radius = tempSplitializeIntVar;
+                                        READDATA_GTGEO_ITEM_LIST[i].Radius = parsedInt;
                                     }
-                                    if (int.TryParse(node.Attributes["CheckInterval" + i].Value, out tempSplitializeIntVar))
+                                    if (int.TryParse(node.Attributes["CheckInterval" + i].Value, out parsedInt))
                                     {
-                                        READDATA_GTGEO_ITEM_LIST[i].CheckInterval = tempSplitializeIntVar;
+                                        READDATA_GTGEO_ITEM_LIST[i].CheckInterval = parsedInt;
                                     }
-                                    if (int.TryParse(node.Attributes["StateMode" + i].Value, out tempSplitializeIntVar))
+                                    if (int.TryParse(node.Attributes["StateMode" + i].Value, out parsedInt))
                                     {
-                                        READDATA_GTGEO_ITEM_LIST[i].StateMode = tempSplitializeIntVar;
+                                        READDATA_GTGEO_ITEM_LIST[i].StateMode = parsedInt;
                                     }
                                 }
 
@@ -476,25 +476,25 @@ namespace GL200MT
 
                             case "GTSPD":
                                 #region "GTSPD"
-                                if (int.TryParse(node.Attributes["Mode"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["Mode"].Value, out parsedInt))
                                 {
-                                    CB_Mode_GB_GTSPD_BasicSetting.SelectedIndex = tempSplitializeIntVar;
+                                    CB_Mode_GB_GTSPD_BasicSetting.SelectedIndex = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["MinSpeed"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["MinSpeed"].Value, out parsedInt))
                                 {
-                                    NUD_MinSpeed_GB_GTSPD_BasicSetting.Value = tempSplitializeIntVar;
+                                    NUD_MinSpeed_GB_GTSPD_BasicSetting.Value = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["MaxSpeed"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["MaxSpeed"].Value, out parsedInt))
                                 {
-                                    NUD_MaxSpeed_GB_GTSPD_BasicSetting.Value = tempSplitializeIntVar;
+                                    NUD_MaxSpeed_GB_GTSPD_BasicSetting.Value = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["Duration"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["Duration"].Value, out parsedInt))
                                 {
-                                    NUD_Duration_GB_GTSPD_BasicSetting.Value = tempSplitializeIntVar;
+                                    NUD_Duration_GB_GTSPD_BasicSetting.Value = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["SendInterval"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["SendInterval"].Value, out parsedInt))
                                 {
-                                    NUD_SendInterval_GB_GTSPD_BasicSetting.Value = tempSplitializeIntVar;
+                                    NUD_SendInterval_GB_GTSPD_BasicSetting.Value = parsedInt;
                                 }
 
                                 break;
@@ -522,14 +522,14 @@ namespace GL200MT
 
                             case "GTPIN":
                                 #region "GTPIN"
-                                if (int.TryParse(node.Attributes["EnableAutoUnlockPIN"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["EnableAutoUnlockPIN"].Value, out parsedInt))
                                 {
-                                    CB_EnableAutoUnlockPIN_GB_GTPIN_BasicSetting.Checked = (tempSplitializeIntVar > 0);
+                                    CB_EnableAutoUnlockPIN_GB_GTPIN_BasicSetting.Checked = (parsedInt > 0);
                                 }
                                 TB_PIN_GB_GTPIN_BasicSetting.Text = node.Attributes["PIN"].Value;
-                                if (int.TryParse(node.Attributes["PINChecking"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["PINChecking"].Value, out parsedInt))
                                 {
-                                    CB_PINChecking_GB_GTPIN_BasicSetting.Checked = (tempSplitializeIntVar > 0);
+                                    CB_PINChecking_GB_GTPIN_BasicSetting.Checked = (parsedInt > 0);
                                 }
 
                                 break;
@@ -537,9 +537,9 @@ namespace GL200MT
 
                             case "GTDAT":
                                 #region "GTDAT"
-                                if (int.TryParse(node.Attributes["CommandType"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["CommandType"].Value, out parsedInt))
                                 {
-                                    CB_CommandType_GB_GTDAT_MainSetting.SelectedIndex = tempSplitializeIntVar;
+                                    CB_CommandType_GB_GTDAT_MainSetting.SelectedIndex = parsedInt;
                                 }
                                 TB_Data_GB_GTDAT_MainSetting.Text = node.Attributes["Data"].Value;
                                 break;
@@ -547,38 +547,38 @@ namespace GL200MT
 
                             case "GTDOG":
                                 #region "GTDOG"
-                                if (int.TryParse(node.Attributes["Mode"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["Mode"].Value, out parsedInt))
                                 {
-                                    CB_Mode_GB_GTDOG_BasicSetting.SelectedIndex = tempSplitializeIntVar;
+                                    CB_Mode_GB_GTDOG_BasicSetting.SelectedIndex = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["IgnitionFrequency"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["IgnitionFrequency"].Value, out parsedInt))
                                 {
-                                    NUD_IgnitionFrequency_GB_GTDOG_BasicSetting.Value = tempSplitializeIntVar;
+                                    NUD_IgnitionFrequency_GB_GTDOG_BasicSetting.Value = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["Interval"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["Interval"].Value, out parsedInt))
                                 {
-                                    NUD_Interval_GB_GTDOG_BasicSetting.Value = tempSplitializeIntVar;
+                                    NUD_Interval_GB_GTDOG_BasicSetting.Value = parsedInt;
                                 }
                                 TB_Time_GB_GTDOG_BasicSetting.Text = node.Attributes["Time"].Value;
-                                if (int.TryParse(node.Attributes["ReportBeforeReboot"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["ReportBeforeReboot"].Value, out parsedInt))
                                 {
-                                    CB_ReportBeforeReboot_GB_GTDOG_OtherSetting.Checked = (tempSplitializeIntVar > 0);
+                                    CB_ReportBeforeReboot_GB_GTDOG_OtherSetting.Checked = (parsedInt > 0);
                                 }
-                                if (int.TryParse(node.Attributes["InputID"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["InputID"].Value, out parsedInt))
                                 {
-                                    CB_InputID_GB_GTDOG_OtherSetting.SelectedIndex = tempSplitializeIntVar;
+                                    CB_InputID_GB_GTDOG_OtherSetting.SelectedIndex = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["UnitMode"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["UnitMode"].Value, out parsedInt))
                                 {
-                                    CB_UnitMode_GB_GTDOG_OtherSetting.SelectedIndex = tempSplitializeIntVar;
+                                    CB_UnitMode_GB_GTDOG_OtherSetting.SelectedIndex = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["GsmInterval"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["GsmInterval"].Value, out parsedInt))
                                 {
-                                    NUD_GSMInterval_GB_GTDOG_OtherSetting.Value = tempSplitializeIntVar;
+                                    NUD_GSMInterval_GB_GTDOG_OtherSetting.Value = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["PdpInterval"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["PdpInterval"].Value, out parsedInt))
                                 {
-                                    NUD_PdpInterval_GB_GTDOG_OtherSetting.Value = tempSplitializeIntVar;
+                                    NUD_PdpInterval_GB_GTDOG_OtherSetting.Value = parsedInt;
                                 }
 
                                 break;
@@ -594,71 +594,71 @@ namespace GL200MT
 
                                     CLB_Mode_GB_GTNMD_MainSettings.SetItemChecked(i, ((maskValue & (1 << i)) > 0));
                                 }
-                                if (int.TryParse(node.Attributes["NonMovementDuration"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["NonMovementDuration"].Value, out parsedInt))
                                 {
-                                    NUD_NonMovementDuration_GB_GTNMD_MainSettings.Value = tempSplitializeIntVar;
+                                    NUD_NonMovementDuration_GB_GTNMD_MainSettings.Value = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["MovementDuration"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["MovementDuration"].Value, out parsedInt))
                                 {
-                                    NUD_MovementDuration_GB_GTNMD_MainSettings.Value = tempSplitializeIntVar;
+                                    NUD_MovementDuration_GB_GTNMD_MainSettings.Value = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["MovementThreshold"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["MovementThreshold"].Value, out parsedInt))
                                 {
-                                    NUD_MovementThreshold_GB_GTNMD_MainSettings.Value = tempSplitializeIntVar;
+                                    NUD_MovementThreshold_GB_GTNMD_MainSettings.Value = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["RestFixInterval"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["RestFixInterval"].Value, out parsedInt))
                                 {
-                                    NUD_RestFixInterval_GB_GTNMD_MainSettings.Value = tempSplitializeIntVar;
+                                    NUD_RestFixInterval_GB_GTNMD_MainSettings.Value = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["RestSendInterval"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["RestSendInterval"].Value, out parsedInt))
                                 {
-                                    NUD_RestSendInterval_GB_GTNMD_MainSettings.Value = tempSplitializeIntVar;
+                                    NUD_RestSendInterval_GB_GTNMD_MainSettings.Value = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["PmRestThreshold"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["PmRestThreshold"].Value, out parsedInt))
                                 {
-                                    NUD_pmRestThreshold_GB_GTNMD_MainSettings.Value = tempSplitializeIntVar;
+                                    NUD_pmRestThreshold_GB_GTNMD_MainSettings.Value = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["PmMotionThreshold"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["PmMotionThreshold"].Value, out parsedInt))
                                 {
-                                    NUD_pmMotionThreshold_GB_GTNMD_MainSettings.Value = tempSplitializeIntVar;
+                                    NUD_pmMotionThreshold_GB_GTNMD_MainSettings.Value = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["UrcReport"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["UrcReport"].Value, out parsedInt))
                                 {
-                                    CB_UrcReport_GB_GTNMD_MainSettings.Checked = (tempSplitializeIntVar > 0);
+                                    CB_UrcReport_GB_GTNMD_MainSettings.Checked = (parsedInt > 0);
                                 }
                                 break;
                                 #endregion
 
                             case "GTFKS":
                                 #region "GTFKS"
-                                if (int.TryParse(node.Attributes["PowerKeyEnable"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["PowerKeyEnable"].Value, out parsedInt))
                                 {
-                                    CB_PowerKeyMode_GB_GTFKS_MainSettings.SelectedIndex = tempSplitializeIntVar;
+                                    CB_PowerKeyMode_GB_GTFKS_MainSettings.SelectedIndex = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["FullPowerUp"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["FullPowerUp"].Value, out parsedInt))
                                 {
-                                    CB_FullPowerUp_GB_GTFKS_MainSettings.Checked = (tempSplitializeIntVar > 0);
+                                    CB_FullPowerUp_GB_GTFKS_MainSettings.Checked = (parsedInt > 0);
                                 }
-                                if (int.TryParse(node.Attributes["FunctionKeyMode"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["FunctionKeyMode"].Value, out parsedInt))
                                 {
-                                    CB_FunctionKeyMode_GB_GTFKS_MainSettings.SelectedIndex = tempSplitializeIntVar;
+                                    CB_FunctionKeyMode_GB_GTFKS_MainSettings.SelectedIndex = parsedInt;
                                 }
                                 break;
                                 #endregion
 
                             case "GTWLT":
                                 #region "GTWLT"
-                                if (int.TryParse(node.Attributes["CallFilter"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["CallFilter"].Value, out parsedInt))
                                 {
-                                    CB_CallFilter_GB_WLT_MainSettings.SelectedIndex = tempSplitializeIntVar;
+                                    CB_CallFilter_GB_WLT_MainSettings.SelectedIndex = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["MobileStart"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["MobileStart"].Value, out parsedInt))
                                 {
-                                    NUD_MobileStart_GB_WLT_MainSettings.Value = tempSplitializeIntVar;
+                                    NUD_MobileStart_GB_WLT_MainSettings.Value = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["MobileEnd"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["MobileEnd"].Value, out parsedInt))
                                 {
-                                    NUD_MobileEnd_GB_WLT_MainSettings.Value = tempSplitializeIntVar;
+                                    NUD_MobileEnd_GB_WLT_MainSettings.Value = parsedInt;
                                 }
                                 // The list is comma-separated, and each piece goes into the
                                 // matching text box in order. An empty attribute still yields one
@@ -676,17 +676,17 @@ namespace GL200MT
 
                             case "GTGLM":
                                 #region "GTGLM"
-                                if (int.TryParse(node.Attributes["GoogleMode"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["GoogleMode"].Value, out parsedInt))
                                 {
-                                    CB_GoogleMode_GB_GLM_MainSettings.SelectedIndex = tempSplitializeIntVar;
+                                    CB_GoogleMode_GB_GLM_MainSettings.SelectedIndex = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["MobileStart"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["MobileStart"].Value, out parsedInt))
                                 {
-                                    NUD_MobileStart_GB_GLM_MainSettings.Value = tempSplitializeIntVar;
+                                    NUD_MobileStart_GB_GLM_MainSettings.Value = parsedInt;
                                 }
-                                if (int.TryParse(node.Attributes["MobileEnd"].Value, out tempSplitializeIntVar))
+                                if (int.TryParse(node.Attributes["MobileEnd"].Value, out parsedInt))
                                 {
-                                    NUD_MobileEnd_GB_GLM_MainSettings.Value = tempSplitializeIntVar;
+                                    NUD_MobileEnd_GB_GLM_MainSettings.Value = parsedInt;
                                 }
                                 // This reads the same DirectNumberList attribute name as GTWLT,
                                 // but from the GTGLM node, and follows the same rules: one piece

@@ -145,9 +145,9 @@ namespace GL200MT
 
                             // Bit i of the report mask maps to item i of the list, so "FF00"
                             // checks items 8 to 15 and clears items 0 to 7.
-                            var CLOtems = CLB_ReportItemsMask_GB_GTCFG_MaskSetting.Items;
+                            var CLItems = CLB_ReportItemsMask_GB_GTCFG_MaskSetting.Items;
 
-                            for (int i = 0; i < CLOtems.Count; i++)
+                            for (int i = 0; i < CLItems.Count; i++)
                             {
                                 CLB_ReportItemsMask_GB_GTCFG_MaskSetting.SetItemChecked(i, (maskValue & (0x1 << i)) > 0);
                             }
@@ -157,9 +157,9 @@ namespace GL200MT
                             // Event Mask
                             maskValue = Convert.ToInt32(bodysTemp[11], 16);
 
-                            var CLOtemsEvent = CLB_EventMask_GB_GTCFG_MaskSetting.Items;
+                            var CLItemsEvent = CLB_EventMask_GB_GTCFG_MaskSetting.Items;
 
-                            for (int i = 0; i < CLOtemsEvent.Count; i++)
+                            for (int i = 0; i < CLItemsEvent.Count; i++)
                             {
                                 CLB_EventMask_GB_GTCFG_MaskSetting.SetItemChecked(i, (maskValue & (0x1 << i)) > 0);
                             }
@@ -260,7 +260,7 @@ namespace GL200MT
                         {
                             // bodysTemp: [0]GV300 [1]001602 [2]353656020201234 [3] [4] [5] [6] [7] [8] [9] [10] [11] [12] [13] [14] [15] [16] [17] [18] [19] [20]
 
-                            (READDATA_GTGEO_ITEM_LIST)[0] = new READDATA_GTGEO_ITEM()
+                            READDATA_GTGEO_ITEM_LIST[0] = new READDATA_GTGEO_ITEM()
                             {
                                 GEOID = int.Parse(bodysTemp[2]),
                                 Mode = int.Parse(bodysTemp[3]),
@@ -271,7 +271,7 @@ namespace GL200MT
                                 StateMode = int.Parse(bodysTemp[8]),
                             };
 
-                            (READDATA_GTGEO_ITEM_LIST)[1] = new READDATA_GTGEO_ITEM()
+                            READDATA_GTGEO_ITEM_LIST[1] = new READDATA_GTGEO_ITEM()
                             {
                                 GEOID = int.Parse(bodysTemp[16]),
                                 Mode = int.Parse(bodysTemp[17]),
@@ -282,7 +282,7 @@ namespace GL200MT
                                 StateMode = int.Parse(bodysTemp[22]),
                             };
 
-                            (READDATA_GTGEO_ITEM_LIST)[2] = new READDATA_GTGEO_ITEM()
+                            READDATA_GTGEO_ITEM_LIST[2] = new READDATA_GTGEO_ITEM()
                             {
                                 GEOID = int.Parse(bodysTemp[30]),
                                 Mode = int.Parse(bodysTemp[31]),
@@ -293,7 +293,7 @@ namespace GL200MT
                                 StateMode = int.Parse(bodysTemp[36]),
                             };
 
-                            (READDATA_GTGEO_ITEM_LIST)[3] = new READDATA_GTGEO_ITEM()
+                            READDATA_GTGEO_ITEM_LIST[3] = new READDATA_GTGEO_ITEM()
                             {
                                 GEOID = int.Parse(bodysTemp[44]),
                                 Mode = int.Parse(bodysTemp[45]),
@@ -304,7 +304,7 @@ namespace GL200MT
                                 StateMode = int.Parse(bodysTemp[50]),
                             };
 
-                            (READDATA_GTGEO_ITEM_LIST)[4] = new READDATA_GTGEO_ITEM()
+                            READDATA_GTGEO_ITEM_LIST[4] = new READDATA_GTGEO_ITEM()
                             {
                                 GEOID = int.Parse(bodysTemp[58]),
                                 Mode = int.Parse(bodysTemp[59]),

@@ -17,14 +17,12 @@ namespace GL200MT
         /// </summary>
         private void TSSB_ExecuteAll_Click(object sender, EventArgs e)
         {
-            SerialPort port = this.spCOM;
-            // Without an open port nothing is queued. A balloon is shown for 0x1388 ms (5 s)
-            // instead.
-            if (((port == null) || !port.IsOpen))
+            // Without an open port nothing is queued. A balloon is shown for 5000 ms instead.
+            if (spCOM == null || !spCOM.IsOpen)
             {
                 this.NI_Main.BalloonTipText = "Please configure COM Settings first.";
                 this.NI_Main.BalloonTipIcon = ToolTipIcon.Warning;
-                this.NI_Main.ShowBalloonTip(0x1388);
+                this.NI_Main.ShowBalloonTip(5000);
             }
             else
             {
@@ -32,84 +30,83 @@ namespace GL200MT
                 // Remove before Combine so the handler is attached exactly once, even if the
                 // button is clicked again after an earlier batch. A second copy would count every
                 // completion twice.
-                this.CommandUpdater = (UpdateATCommand) Delegate.Remove(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnSendAllCommandExecuted));
-                this.CommandUpdater = (UpdateATCommand) Delegate.Combine(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnSendAllCommandExecuted));
-                string item = "";
+                CommandUpdater -= new UpdateATCommand(this.MainForm_OnSendAllCommandExecuted);
+                CommandUpdater += new UpdateATCommand(this.MainForm_OnSendAllCommandExecuted);
+                string cmdId = "";
                 // When slow clock control is on, the batch is wrapped in AT+ESLP=0 ... AT+ESLP=1,
                 // so the close command goes first and the reopen command last.
                 if (Program.bEnableSlowClockControl)
                 {
-                    item = this.ExecuteCmd("AT+ESLP=0", "Close SlowClock", CommandType.SingleCommand, true, 0xbb8);
-                    if (item != "")
+                    cmdId = this.ExecuteCmd("AT+ESLP=0", "Close SlowClock", CommandType.SingleCommand, true, 3000);
+                    if (cmdId != "")
                     {
-                        this.dicCommands.Add(item, "Close SlowClock");
+                        this.dicCommands.Add(cmdId, "Close SlowClock");
                     }
                 }
                 // When the slow clock was just closed, 700 is passed after that command. Otherwise
-                // the first command in the batch uses 0xbb8 (3000), the same value given to the
+                // the first command in the batch uses 3000, the same value given to the
                 // close command.
-                item = this.ExecuteCmd("AT+CSUB", "Read Version", CommandType.SingleCommand, true, Program.bEnableSlowClockControl ? 700 : 0xbb8);
-                if (item != "")
+                cmdId = this.ExecuteCmd("AT+CSUB", "Read Version", CommandType.SingleCommand, true, Program.bEnableSlowClockControl ? 700 : 3000);
+                if (cmdId != "")
                 {
-                    this.dicCommands.Add(item, "Read Version");
+                    this.dicCommands.Add(cmdId, "Read Version");
                 }
-                item = this.ExecuteCmd("AT+EGMR=0,7", "Read IMEI", CommandType.SingleCommand, true, 700);
-                if (item != "")
+                cmdId = this.ExecuteCmd("AT+EGMR=0,7", "Read IMEI", CommandType.SingleCommand, true, 700);
+                if (cmdId != "")
                 {
-                    this.dicCommands.Add(item, "Read IMEI");
+                    this.dicCommands.Add(cmdId, "Read IMEI");
                 }
                 // GTRTO is never written in a batch. GTIOB and GTGEO are sent as one command per
                 // non-null list entry, each tracked as "GTIOB"/"GTGEO" plus its index. Every other
                 // key sends its stored command text as is.
                 foreach (string key in this.dicCommandList.Keys)
                 {
-                    int index;
                     if (key != "GTRTO")
                     {
                         if (key == "GTIOB")
                         {
-                            for (index = 0; index < this.READDATA_GTIOB_ITEM_LIST.Length; index++)
+                            for (int index = 0; index < this.READDATA_GTIOB_ITEM_LIST.Length; index++)
                             {
                                 if (this.READDATA_GTIOB_ITEM_LIST[index] != null)
                                 {
-                                    item = this.ExecuteCmd(this.READDATA_GTIOB_ITEM_LIST[index].ToString(), "Write GTIOB" + index.ToString(), CommandType.SingleCommand, 700);
-                                    if (item != "")
+                                    cmdId = this.ExecuteCmd(this.READDATA_GTIOB_ITEM_LIST[index].ToString(), "Write GTIOB" + index.ToString(), CommandType.SingleCommand, 700);
+                                    if (cmdId != "")
                                     {
-                                        this.dicCommands.Add(item, "GTIOB" + index.ToString());
+                                        this.dicCommands.Add(cmdId, "GTIOB" + index.ToString());
                                     }
                                 }
                             }
                         }
                         else if (key == "GTGEO")
                         {
-                            for (index = 0; index < this.READDATA_GTGEO_ITEM_LIST.Length; index++)
+                            for (int index = 0; index < this.READDATA_GTGEO_ITEM_LIST.Length; index++)
                             {
                                 if (this.READDATA_GTGEO_ITEM_LIST[index] != null)
                                 {
-                                    item = this.ExecuteCmd(this.READDATA_GTGEO_ITEM_LIST[index].ToString(), "Write GTGEO" + index.ToString(), CommandType.SingleCommand, 700);
-                                    if (item != "")
+                                    cmdId = this.ExecuteCmd(this.READDATA_GTGEO_ITEM_LIST[index].ToString(), "Write GTGEO" + index.ToString(), CommandType.SingleCommand, 700);
+                                    if (cmdId != "")
                                     {
-                                        this.dicCommands.Add(item, "GTGEO" + index.ToString());
+                                        this.dicCommands.Add(cmdId, "GTGEO" + index.ToString());
                                     }
                                 }
                             }
                         }
                         else
                         {
-                            item = this.ExecuteCmd(this.dicCommandList[key], "Write " + key, CommandType.SingleCommand, 700);
-                            if (item != "")
+                            cmdId = this.ExecuteCmd(this.dicCommandList[key], "Write " + key, CommandType.SingleCommand, 700);
+                            if (cmdId != "")
                             {
-                                this.dicCommands.Add(item, key);
+                                this.dicCommands.Add(cmdId, key);
                             }
                         }
                     }
                 }
                 if (Program.bEnableSlowClockControl)
                 {
-                    item = this.ExecuteCmd("AT+ESLP=1", "Open SlowClock", CommandType.SingleCommand, true, 700);
-                    if (item != "")
+                    cmdId = this.ExecuteCmd("AT+ESLP=1", "Open SlowClock", CommandType.SingleCommand, true, 700);
+                    if (cmdId != "")
                     {
-                        this.dicCommands.Add(item, "Open SlowClock");
+                        this.dicCommands.Add(cmdId, "Open SlowClock");
                     }
                 }
                 // If nothing was queued, the buttons stay enabled, no batch state is set and the
@@ -133,7 +130,7 @@ namespace GL200MT
                 }
                 else
                 {
-                    this.CommandUpdater = (UpdateATCommand) Delegate.Remove(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnSendAllCommandExecuted));
+                    CommandUpdater -= new UpdateATCommand(this.MainForm_OnSendAllCommandExecuted);
                 }
             }
         }
@@ -164,7 +161,7 @@ namespace GL200MT
                 this.iExecutiveCommandCounter = 0;
                 this.bBATExecuting = false;
                 this.iTotalExecutiveCommandCounter = 0;
-                this.CommandUpdater = (UpdateATCommand) Delegate.Remove(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnSendAllCommandExecuted));
+                CommandUpdater -= new UpdateATCommand(this.MainForm_OnSendAllCommandExecuted);
                 if (this.dicCommands.Count == 0)
                 {
                     new GVMessageBox("Write all settings successfully.", Program.SOFTWARE_NAME, true).ShowDialog();
@@ -182,52 +179,51 @@ namespace GL200MT
         /// </summary>
         private void TSB_ReadAllConfiguration_Click(object sender, EventArgs e)
         {
-            SerialPort port = this.spCOM;
-            if (((port == null) || !port.IsOpen))
+            if (spCOM == null || !spCOM.IsOpen)
             {
                 this.NI_Main.BalloonTipText = "Please configure COM Settings first.";
                 this.NI_Main.BalloonTipIcon = ToolTipIcon.Warning;
-                this.NI_Main.ShowBalloonTip(0x1388);
+                this.NI_Main.ShowBalloonTip(5000);
             }
             else
             {
                 this.dicCommands.Clear();
-                this.CommandUpdater = (UpdateATCommand) Delegate.Remove(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnReadAllCommandExecuted));
-                this.CommandUpdater = (UpdateATCommand) Delegate.Combine(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnReadAllCommandExecuted));
-                string item = "";
+                CommandUpdater -= new UpdateATCommand(this.MainForm_OnReadAllCommandExecuted);
+                CommandUpdater += new UpdateATCommand(this.MainForm_OnReadAllCommandExecuted);
+                string cmdId = "";
                 if (Program.bEnableSlowClockControl)
                 {
-                    item = this.ExecuteCmd("AT+ESLP=0", "Close SlowClock", CommandType.SingleCommand, true);
-                    if (item != "")
+                    cmdId = this.ExecuteCmd("AT+ESLP=0", "Close SlowClock", CommandType.SingleCommand, true);
+                    if (cmdId != "")
                     {
-                        this.dicCommands.Add(item, "Close SlowClock");
+                        this.dicCommands.Add(cmdId, "Close SlowClock");
                     }
                 }
-                item = this.ExecuteCmd("AT+CSUB", "Read Version", CommandType.SingleCommand, true);
-                if (item != "")
+                cmdId = this.ExecuteCmd("AT+CSUB", "Read Version", CommandType.SingleCommand, true);
+                if (cmdId != "")
                 {
-                    this.dicCommands.Add(item, "Read Version");
+                    this.dicCommands.Add(cmdId, "Read Version");
                 }
-                item = this.ExecuteCmd("AT+EGMR=0,7", "Read IMEI", CommandType.SingleCommand, true);
-                if (item != "")
+                cmdId = this.ExecuteCmd("AT+EGMR=0,7", "Read IMEI", CommandType.SingleCommand, true);
+                if (cmdId != "")
                 {
-                    this.dicCommands.Add(item, "Read IMEI");
+                    this.dicCommands.Add(cmdId, "Read IMEI");
                 }
                 foreach (string key in this.dicCommandList.Keys)
                 {
                     // Builds a query such as AT+GTRTO?"pass" from the key and the password.
-                    item = this.ExecuteCmd(string.Format("AT+{0}?\"{1}\"", key, Program.strPassword), "Read " + key, CommandType.SingleCommand);
-                    if (item != "")
+                    cmdId = this.ExecuteCmd(string.Format("AT+{0}?\"{1}\"", key, Program.strPassword), "Read " + key, CommandType.SingleCommand);
+                    if (cmdId != "")
                     {
-                        this.dicCommands.Add(item, key);
+                        this.dicCommands.Add(cmdId, key);
                     }
                 }
                 if (Program.bEnableSlowClockControl)
                 {
-                    item = this.ExecuteCmd("AT+ESLP=1", "Open SlowClock", CommandType.SingleCommand, true);
-                    if (item != "")
+                    cmdId = this.ExecuteCmd("AT+ESLP=1", "Open SlowClock", CommandType.SingleCommand, true);
+                    if (cmdId != "")
                     {
-                        this.dicCommands.Add(item, "Open SlowClock");
+                        this.dicCommands.Add(cmdId, "Open SlowClock");
                     }
                 }
                 if (this.dicCommands.Count > 0)
@@ -243,7 +239,7 @@ namespace GL200MT
                 }
                 else
                 {
-                    this.CommandUpdater = (UpdateATCommand) Delegate.Remove(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnReadAllCommandExecuted));
+                    CommandUpdater -= new UpdateATCommand(this.MainForm_OnReadAllCommandExecuted);
                 }
             }
         }
@@ -266,7 +262,7 @@ namespace GL200MT
                 this.iExecutiveCommandCounter = 0;
                 this.bBATExecuting = false;
                 this.iTotalExecutiveCommandCounter = 0;
-                this.CommandUpdater = (UpdateATCommand) Delegate.Remove(this.CommandUpdater, new UpdateATCommand(this.MainForm_OnReadAllCommandExecuted));
+                CommandUpdater -= new UpdateATCommand(this.MainForm_OnReadAllCommandExecuted);
                 // After reading, the command text for the selected tab is shown again when that
                 // tab name is a key in dicCommandList.
                 if (this.dicCommandList.ContainsKey(this.TC_MainLayout.SelectedTab.Text))

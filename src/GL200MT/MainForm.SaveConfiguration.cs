@@ -133,8 +133,7 @@ namespace GL200MT
                     sw.Close();
                 }
 
-                GVMessageBox msg = new GVMessageBox("Saving all configuration is successful!", Program.SOFTWARE_NAME, true);
-                msg.ShowDialog();
+                new GVMessageBox("Saving all configuration is successful!", Program.SOFTWARE_NAME, true).ShowDialog();
             }
         }
 

@@ -38,7 +38,7 @@ namespace GL200MT
                     {
                         if (atLastCommand.Step == CommandStep.ReadVersion)
                         {
-                            SendData(atLastCommand.Command[0]);
+                            SendData(atLastCommand.Command[(int)CommandStep.StopSlowClock]);
                         }
                         else if (atLastCommand.Step == CommandStep.ExecuteCommand)
                         {
@@ -48,7 +48,7 @@ namespace GL200MT
                             }
                             else
                             {
-                                SendData(atLastCommand.Command[3]);
+                                SendData(atLastCommand.Command[(int)CommandStep.ExecuteCommand]);
                             }
                         }
                     }
@@ -81,13 +81,13 @@ namespace GL200MT
 
             #region 处理命令
 
-            MainForm.SENDDATA_RESULT bRst = MainForm.SENDDATA_RESULT.FALSE;
+            MainForm.SENDDATA_RESULT sendResult = MainForm.SENDDATA_RESULT.FALSE;
             if (atc.Type == CommandType.ComplexCommand)
             {
                 if (Program.bEnableSlowClockControl == false)
                 {
                     atc.Step = CommandStep.ReadVersion;
-                    bRst = SendData(atc.Command[1]);
+                    sendResult = SendData(atc.Command[(int)CommandStep.ReadVersion]);
 
                     // Changing Interval does not re-enable a timer stopped by
                     // MessageHangupRequest. Only the hang-up tick restarts it.
@@ -96,14 +96,14 @@ namespace GL200MT
                 else
                 {
                     atc.Step = CommandStep.StopSlowClock;
-                    bRst = SendData(atc.Command[0]);
+                    sendResult = SendData(atc.Command[(int)CommandStep.StopSlowClock]);
                     TIMER_SendMessage.Interval = Program.COMMAND_SENDINTERVAL_CLOCK;
                 }
             }
             else
             {
                 atc.Step = CommandStep.ExecuteCommand;
-                bRst = SendData(atc.SingleCommand);
+                sendResult = SendData(atc.SingleCommand);
 
                 if (atc.bForceResendUntilSucceed)
                     TIMER_SendMessage.Interval = Program.COMMAND_SENDINTERVAL_CLOCK;
@@ -111,7 +111,7 @@ namespace GL200MT
                     TIMER_SendMessage.Interval = Program.COMMAND_SENDINTERVAL;
             }
 
-            if (bRst == MainForm.SENDDATA_RESULT.TRUE)
+            if (sendResult == MainForm.SENDDATA_RESULT.TRUE)
             {//continue
                 // SelectedIndex 4 formats as "4", so this matches only that index. For example,
                 // index 20 formats as "14". It adds a fixed 2000 ms pause after this send.
@@ -124,7 +124,7 @@ namespace GL200MT
 
                 UpdateExecutiveStatus("Executing", CommandStatus.Executing, "");
             }
-            else if (bRst == MainForm.SENDDATA_RESULT.FAILED)
+            else if (sendResult == MainForm.SENDDATA_RESULT.FAILED)
             {
                 // On an IO failure the whole queue is dropped before the dialog is shown, so
                 // nothing else is sent while it is open.
@@ -167,8 +167,7 @@ namespace GL200MT
 
         private void TSMI_About_Click(object sender, EventArgs e)
         {
-            About a = new About();
-            a.ShowDialog();
+            new About().ShowDialog();
         }
 
         #region SendMessage菜单
@@ -270,7 +269,7 @@ namespace GL200MT
                         ATCommand atc = (ATCommand)(lvic[i].Tag);
                         // Each line is tab-separated in the same order as the header line.
                         sw.WriteLine(string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}", atc.ID, atc.Text,
-                            atc.Command[3], atc.Status, atc.Result, atc.SendTime));
+                            atc.Command[(int)CommandStep.ExecuteCommand], atc.Status, atc.Result, atc.SendTime));
                     }
                 }
                 else
@@ -285,7 +284,7 @@ namespace GL200MT
                     {
                         ATCommand atc = (ATCommand)(slvic[i].Tag);
                         sw.WriteLine(string.Format("{0}\t{1}\t{2}\t{3}\t{4}\t{5}", atc.ID, atc.Text,
-                            atc.Command[3], atc.Status, atc.Result, atc.SendTime));
+                            atc.Command[(int)CommandStep.ExecuteCommand], atc.Status, atc.Result, atc.SendTime));
                     }
                 }
 

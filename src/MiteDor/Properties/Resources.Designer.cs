@@ -11,15 +11,15 @@ namespace MiteDor.Properties
   [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
   internal class Resources
   {
-    private static ResourceManager resourceMan = (ResourceManager) null;
-    private static CultureInfo resourceCulture = (CultureInfo) null;
+    private static ResourceManager resourceMan = null;
+    private static CultureInfo resourceCulture = null;
 
     [EditorBrowsable(EditorBrowsableState.Advanced)]
     internal static ResourceManager ResourceManager
     {
       get
       {
-        if (object.ReferenceEquals((object) MiteDor.Properties.Resources.resourceMan, (object) null))
+        if (object.ReferenceEquals(MiteDor.Properties.Resources.resourceMan, null))
           MiteDor.Properties.Resources.resourceMan = new ResourceManager("MiteDor.Properties.Resources", typeof (MiteDor.Properties.Resources).Assembly);
         return MiteDor.Properties.Resources.resourceMan;
       }
