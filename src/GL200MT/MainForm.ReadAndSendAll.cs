@@ -2,7 +2,6 @@ namespace GL200MT
 {
     using System;
     using System.Collections.Generic;
-    using System.IO.Ports;
     using System.Management;
     using System.Runtime.CompilerServices;
     using System.Timers;
